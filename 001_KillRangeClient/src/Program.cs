@@ -1,0 +1,91 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.IO;
+using KillRangeClient;
+
+namespace KillRangeClient
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // CatchException sends UI-thread exceptions to Application_ThreadException instead of
+            // the default dialog. It must be set before the first form is created, or WinForms
+            // throws InvalidOperationException.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Application_ThreadException);
+            // Exceptions on non-UI threads, such as the refresh threads FrmMain2 starts, arrive
+            // here. The process still terminates after this handler returns.
+            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            FrmLogin fLogin = new FrmLogin();
+            // Only an OK result from login starts the message loop. Any other result returns from
+            // Main and ends the process.
+            if (fLogin.ShowDialog() == DialogResult.OK)
+            {
+                // DepartType 9 opens FrmMain and every other value opens FrmMain2. Both receive
+                // the logged-in user as Range.
+                if (fLogin.KillRange.DepartType == 9)
+                    Application.Run(new FrmMain() { Range = fLogin.KillRange });
+                else
+                    Application.Run(new FrmMain2() { Range = fLogin.KillRange });
+            }
+        }
+
+        private static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            string str = "";
+            string str2 = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
+            Exception ex = e.Exception;
+            if (ex != null)
+            {
+                str = string.Format(str2 + "异常类型：{0}\r\n异常消息：{1}\r\n异常信息：{2}\r\n", ex.GetType().Name, ex.Message, ex.StackTrace);
+            }
+            else
+            {
+                str = string.Format("应用程序线程错误:{0}", e);
+            }
+            writeLog(str);
+            MessageBox.Show("系统错误！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        {
+            string str = "";
+            Exception exceptionObject = e.ExceptionObject as Exception;
+            string str2 = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
+            if (exceptionObject != null)
+            {
+                str = string.Format(str2 + "Application UnhandledException:{0};\n\r堆栈信息:{1}", exceptionObject.Message, exceptionObject.StackTrace);
+            }
+            else
+            {
+                str = string.Format("Application UnhandledError:{0}", e);
+            }
+            writeLog(str);
+            MessageBox.Show("系统错误！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private static void writeLog(string str)
+        {
+            if (!Directory.Exists("ErrLog"))
+            {
+                Directory.CreateDirectory("ErrLog");
+            }
+            // Appends, so the log grows across runs. The relative path resolves against the
+            // current working directory.
+            using (StreamWriter writer = new StreamWriter("ErrLog.txt", true))
+            {
+                writer.WriteLine(str);
+                writer.WriteLine("---------------------------------------------------------");
+                writer.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PigClient.Service.Core
+{
+    public enum SortRules
+    {
+        DESC,
+        ESC
+    }
+}

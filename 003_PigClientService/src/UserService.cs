@@ -1,0 +1,47 @@
+using System.Linq;
+
+namespace PigClient.Service
+{
+    public class UserService
+    {
+
+        /// <summary>
+        /// 获取用户信息
+        /// </summary>
+        /// <param name="username"></param>
+        /// <returns></returns>
+        public User GetUser(string username)
+        {
+            PigClient.Service.PigClientEntities ne = new PigClientEntities();
+            return ne.Users.Where(s => s.Username == username).FirstOrDefault(); 
+        }
+
+        /// <summary>
+        /// 获取用户
+        /// </summary>
+        /// <param name="username"></param>
+        /// <param name="password"></param>
+        /// <returns></returns>
+        public User GetUser(string username, string password)
+        {
+            PigClient.Service.PigClientEntities ne = new PigClientEntities();
+            return ne.Users.Where(s => s.Username == username && s.Password == password).FirstOrDefault(); 
+        }
+
+
+        /// <summary>
+        /// 新建用户
+        /// </summary>
+        /// <param name="user"></param>
+        public void Add(User user)
+        {
+            if (GetUser(user.Username) != null)
+                return;
+
+            PigClient.Service.PigClientEntities ne = new PigClientEntities();
+            ne.Users.AddObject(user);
+            ne.SaveChanges();
+            ne.Dispose();
+        }
+    }
+}

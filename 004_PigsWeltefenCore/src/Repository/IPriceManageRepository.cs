@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Pigs.Weltefen.Core.DomainObjects;
+using Solmeto.CoreBase;
+using Solmeto.CoreBase.Repository;
+using Solmeto.CoreBase.SystemCode;
+using System.Collections;
+using System.Linq.Expressions;
+
+namespace Pigs.Weltefen.Core.Repository
+{
+    /// <summary>
+    /// 猪肉价格管理 仓储 
+    /// </summary>
+    public interface IPriceManageRepository : IRepository<IPriceManage>
+    {
+        /// <summary>
+        /// 根据Id获取
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        IPriceManage GetById(int id);
+
+        /// <summary>
+        /// 获取列表
+        /// </summary>
+        /// <param name="departId"></param>
+        /// <param name="animal"></param>
+        /// <param name="date1"></param>
+        /// <param name="date2"></param>
+        /// <param name="pb"></param>
+        /// <param name="sort"></param>
+        /// <returns></returns>
+        ICollection<IPriceManage> GetList(int departId, int? animal, DateTime? date1, DateTime? date2, PageBreakParam pb, SortParam sort);
+
+        /// <summary>
+        /// Saves changes made to loaded price records.
+        /// </summary>
+        void Update();
+
+        /// <summary>
+        /// Cross-area list; the department id and animal are optional filters.
+        /// </summary>
+        ICollection<ViewPriceManageSelect> GetSelect(string areacode, int? departId, int? animal, DateTime? date1, DateTime? date2,
+            PageBreakParam pb, SortParam sort);
+    }
+}

@@ -1,0 +1,16 @@
+using Pigs.Weltefen.Core.DomainObjects;
+
+namespace Pigs.Weltefen.Core.Service
+{
+    /// <summary>
+    /// Buyer records are added, edited and deleted here; deletion is by id.
+    /// </summary>
+    public interface IPorkBuyerService
+    {
+        void Add(IPorkBuyer porkseller);
+
+        void Edit(IPorkBuyer porkseller);
+
+        void Del(int id);
+    }
+}
