@@ -23,6 +23,10 @@ namespace PigClient.Service
 
         ExecuteTheLaw=7,
 
-        JianYiPaiChuJiGou=8
+        JianYiPaiChuJiGou=8,
+
+        小村级产地检疫点=9,
+
+        疫病控制员=10
     }
 }

@@ -19,7 +19,10 @@ namespace PigClient.Service
         骆驼 = 1005,
         鸽 = 1006,
         鹌鹑 = 1007,
-        鸵鸟 = 1008
+        鸵鸟 = 1008,
+        生猪 = 1009,
+        禽 = 1010,
+        犬 = 1011
     }
 
     public enum CDJY_TransportType
@@ -27,7 +30,15 @@ namespace PigClient.Service
         公路 = 1,
         铁路 = 2,
         水路 = 3,
-        航空 = 4
+        航空 = 4,
+        汽车 = 5,
+        火车 = 6,
+        飞机 = 7,
+        轮船 = 8,
+        卡车 = 9,
+        货车厢 = 10,
+        货车黑舍 = 11,
+        背篼 = 12
     }
 
     public enum CDJY_Usefor
@@ -39,7 +50,8 @@ namespace PigClient.Service
         役用 = 5,
         宠用 = 6,
         试验 = 7,
-        参展 = 8
+        参展 = 8,
+        育肥 = 9
     }
 
     public enum CDJY_Whereabout

@@ -15,7 +15,7 @@ namespace PigClient.Service.LocalData
         /// <summary>
         /// 同一用户上传需使用同一连接
         /// </summary>
-        private static EntityConnection con = new EntityConnection(@"metadata=res://*/Pig.csdl|res://*/Pig.ssdl|res://*/Pig.msl;provider=System.Data.SQLite;provider connection string='data source=" + Environment.CurrentDirectory + @"\PigClient.db3';");
+        private static EntityConnection con = new EntityConnection(@"metadata=res://*/Pig.csdl|res://*/Pig.ssdl|res://*/Pig.msl;provider=System.Data.SQLite;provider connection string='data source=|DataDirectory|PigClient.db3';");
         private static bool _top = false;
         private static long _userId = 0;
         private static bool _isSuspend = false;
