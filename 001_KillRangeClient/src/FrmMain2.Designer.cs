@@ -254,7 +254,7 @@ namespace KillRangeClient
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private DevComponents.DotNetBar.StyleManager styleManager1;
         private DevComponents.DotNetBar.ItemPanel itemPanel1;
-        private DevComponents.DotNetBar.ItemContainer itemContainer1;
+        protected DevComponents.DotNetBar.ItemContainer itemContainer1;
         private DevComponents.DotNetBar.Metro.MetroTileItem tileKillQuarB;
         private DevComponents.DotNetBar.Metro.MetroTileItem tileKillQuarA;
         private DevComponents.DotNetBar.Metro.MetroTileItem tileExchangeAniB;

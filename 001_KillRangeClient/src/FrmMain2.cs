@@ -102,7 +102,7 @@ namespace KillRangeClient
             }
         }
 
-        private void btnKillQuarOtherA_Click(object sender, EventArgs e)
+        protected void btnKillQuarOtherA_Click(object sender, EventArgs e)
         {
             KillRangeService.ViewKillrangeApply[] apps = KillQuarChecks();
             if (apps != null)
@@ -142,9 +142,8 @@ namespace KillRangeClient
                 string[] SellQuarExFile = localData.GetSellQuarExchangeFiles();
                 PigClient.Service.CDJY_RegService catServ = new PigClient.Service.CDJY_RegService();
                 System.Collections.Generic.List<PigClient.Service.CDJY_Reg> regs = catServ.GetAll();
-                // Every CDJY_Reg row returned by GetAll is counted as a not-yet-uploaded 产地检疫
-                // record.
-                SellQuarAmount = regs.Count;
+                // Only the CDJY_Reg rows not uploaded yet are counted as 产地检疫 records.
+                SellQuarAmount = catServ.GetUnUpdateCount();
                 // The guard skips Where on a null array. With no files, the previous count is
                 // kept.
                 if (KillQuarExFiles != null && KillQuarExFiles.Length > 0)

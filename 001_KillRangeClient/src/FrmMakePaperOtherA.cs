@@ -37,7 +37,7 @@ namespace KillRangeClient
         {
             try
             {
-                PaperStockService paperService = new PaperStockService(Range.UserId);
+                Service.PaperStockService paperService = new Service.PaperStockService(Range.UserId);
                 int num;
                 this.txtQuarNO.Text = paperService.GetMyPaper(out num);
             }
@@ -349,7 +349,7 @@ namespace KillRangeClient
                         // written.
                         Range.LastQuarNOA = tempQuarno.ToString();
                         //保存证号到服务器数据库
-                        PaperStockService ser = new PaperStockService(Range.UserId);
+                        Service.PaperStockService ser = new Service.PaperStockService(Range.UserId);
                         Service.KillRangeEntities en = new Service.KillRangeEntities();
                         // The number is marked used only after the record has been saved locally.
                         ser.UseOne(k.QuarNO, en);

@@ -14,6 +14,8 @@ namespace KillRangeClient
         [STAThread]
         static void Main()
         {
+            // Hands Mono's System.Data.Entity the schema resources it lacks; before any EF context.
+            EntitySchemas.SchemaResources.Install();
             // CatchException sends UI-thread exceptions to Application_ThreadException instead of
             // the default dialog. It must be set before the first form is created, or WinForms
             // throws InvalidOperationException.
@@ -29,12 +31,15 @@ namespace KillRangeClient
             // Main and ends the process.
             if (fLogin.ShowDialog() == DialogResult.OK)
             {
+                // The queued certificate records are uploaded in the background while the main window is open.
+                PigClient.Service.LocalData.AsyncUpload.StartUpload(PigClient.Service.CurrentUser.UserId);
                 // DepartType 9 opens FrmMain and every other value opens FrmMain2. Both receive
                 // the logged-in user as Range.
                 if (fLogin.KillRange.DepartType == 9)
                     Application.Run(new FrmMain() { Range = fLogin.KillRange });
                 else
                     Application.Run(new FrmMain2() { Range = fLogin.KillRange });
+                PigClient.Service.LocalData.AsyncUpload.StopUpload();
             }
         }
 

@@ -64,12 +64,18 @@ namespace Pigs.Weltefen.Core.DomainObjects
     public class ViewKillQuarSelect { }
     public class ViewKillQuarUpload { }
     public class ViewKillRangeAnimalStatistics { }
-    public class ViewKillrangeApply { }
     public class ViewNoPaperOutTrace { }
-    public class ViewPorkBuyer { }
     public class ViewPriceManageSelect { }
     public class ViewSyncQuar { }
     public class ViewSyncQuarTrace { }
+}
+
+// Kept out of DomainObjects: 001 imports that namespace beside its web-service client, which has
+// classes of the same names.
+namespace Pigs.Weltefen.Core.Repository
+{
+    public class ViewKillrangeApply { }
+    public class ViewPorkBuyer { }
 }
 
 namespace Pigs.Weltefen.Core.Utils { }

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace KillRangeClient.Tests
+{
+    /// <summary>
+    /// Each test gets its own folder: a copy of the built KillRange.db3 (reached through
+    /// |DataDirectory|) and, as XDG_CONFIG_HOME, the AppData folder LocalData writes under.
+    /// </summary>
+    public abstract class TempFolderTest : IDisposable
+    {
+        protected readonly string Dir = Path.Combine(Path.GetTempPath(), "KillRangeClientTests", Guid.NewGuid().ToString("N"));
+
+        static TempFolderTest()
+        {
+            EntitySchemas.SchemaResources.Install();
+        }
+
+        protected TempFolderTest()
+        {
+            Directory.CreateDirectory(Dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "KillRange.db3"), Path.Combine(Dir, "KillRange.db3"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", Dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Dir, "config"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+        }
+    }
+}
