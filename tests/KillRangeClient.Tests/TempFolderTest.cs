@@ -26,7 +26,7 @@ namespace KillRangeClient.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Dir, "config"));
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Directory.Delete(Dir, true);
         }
