@@ -87,8 +87,19 @@ namespace KillRangeClient
 
         private void btnUpload_Click(object sender, EventArgs e)
         {
-            this.lResult.Text = Upload();
-            ShowCounts();
+            this.btnUpload.Enabled = false;
+            this.lResult.Text = "正在上传...";
+            // The service calls run on a thread of their own, so the window stays responsive.
+            new System.Threading.Thread(() =>
+            {
+                string result = Upload();
+                this.Invoke(new Action(() =>
+                {
+                    this.lResult.Text = result;
+                    ShowCounts();
+                    this.btnUpload.Enabled = true;
+                }));
+            }).Start();
         }
 
         /// <summary>
