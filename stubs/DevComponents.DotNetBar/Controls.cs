@@ -106,12 +106,29 @@ namespace DevComponents.DotNetBar
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public override string Text { get { return base.Text; } set { base.Text = Markup.Plain(value); } }
+
+        // Mono's Label draws no text when the control is lower than its line (many labels here).
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            using (var format = new StringFormat(StringFormatFlags.NoWrap) { LineAlignment = StringAlignment.Center })
+            using (var brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+        }
     }
 
     public class ButtonX : Button
     {
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
+
+        // Mono's Button, like its Label, leaves out a text line that does not fit: drawn here.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle, !Enabled ? ButtonState.Inactive : Capture ? ButtonState.Pushed : ButtonState.Normal);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoClipping);
+            if (Focused) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -4, -4));
+        }
     }
 
     public class PanelEx : Panel

@@ -150,6 +150,7 @@ namespace DevComponents.DotNetBar
         {
             Items = new SubItemsCollection(null, this);
             WrapContents = false;
+            BorderStyle = BorderStyle.FixedSingle;
             PathSeparator = "\\";
         }
 
