@@ -52,7 +52,11 @@ namespace KillRangeClient
             {
                 KillRange = new KillRangeServiceSoapClient().Login(userName, password);
                 if (KillRange != null)
+                {
                     localData.SaveRangeInfo(KillRange);
+                    // The product certificate offers the unit's pork buyers from this file.
+                    localData.SavePorkBuyer(new KillRangeServiceSoapClient().GetPorkBuyer(KillRange.DepartId));
+                }
             }
             catch (Exception)
             {

@@ -40,6 +40,8 @@ namespace KillRangeClient
                 Service.PaperStockService paperService = new Service.PaperStockService(Range.UserId);
                 int num;
                 this.txtQuarNO.Text = paperService.GetMyPaper(out num);
+                // No number left: a new batch is fetched from the service and its first number used.
+                if (num < 1) this.txtQuarNO.Text = localData.UpdatePaper(paperService);
             }
             catch (SystemException exp)
             {

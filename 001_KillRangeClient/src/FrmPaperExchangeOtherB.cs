@@ -428,7 +428,7 @@ namespace KillRangeClient
                     localData.SaveExchangeOldInfo(ep);
 
                     KillRangeService.ExchangePaperNewInfo en = new KillRangeService.ExchangePaperNewInfo();
-                    en.Destination = txtTarget.Text;
+                    en.Destination = txtTargetNew.Text;
                     en.Chandi = ep.Chandi;
                     en.ProductDepart = txtAddressAndDepartNew.Text.Trim();
                     en.Unit = dropUnitNew.SelectedItem.ToString();//单位

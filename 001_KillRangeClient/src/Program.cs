@@ -24,6 +24,9 @@ namespace KillRangeClient
             // Exceptions on non-UI threads, such as the refresh threads FrmMain2 starts, arrive
             // here. The process still terminates after this handler returns.
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
+            // Mono's WCF client waits on the WinForms synchronization context while a call blocks the
+            // UI thread, so service calls made there would hang until they time out.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             FrmLogin fLogin = new FrmLogin();

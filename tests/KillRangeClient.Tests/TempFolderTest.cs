@@ -16,6 +16,7 @@ namespace KillRangeClient.Tests
         static TempFolderTest()
         {
             EntitySchemas.SchemaResources.Install();
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         protected TempFolderTest()
