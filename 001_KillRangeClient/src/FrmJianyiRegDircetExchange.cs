@@ -388,12 +388,12 @@ namespace KillRangeClient
                 if (start.Length > 1) eEntity.qiyunsheng = start[1];
                 if (start.Length > 2) eEntity.qiyunshi = start[2];
                 if (start.Length > 3) eEntity.qiyunqu = start[3];
-                eEntity.qiyundanwei = txtAddressStartMore.Text.Trim();
+                eEntity.qiyunzhen = txtAddressStartMore.Text.Trim();
                 string[] end = cbAddress.SelectedItem.FullPath.Split(';');
                 if (end.Length > 1) eEntity.daodasheng = end[1];
                 if (end.Length > 2) eEntity.daodashi = end[2];
                 if (end.Length > 3) eEntity.daodaqu = end[3];
-                eEntity.qiyundanwei = txtAddressMore.Text.Trim();
+                eEntity.daodazhen = txtAddressMore.Text.Trim();
                 eEntity.HuoZhu = txtHuozhu.Text;
                 eEntity.I_Department_ID = CurrentUser.DepartId;
                 eEntity.T_CreateTime = DateTime.Now;
@@ -439,7 +439,7 @@ namespace KillRangeClient
                 if (startNew.Length > 3) reg.qiyunqu = startNew[3];
                 reg.qiyunzhen = txtAddressStartMoreNew.Text.Trim();
                 string[] endNew = cbAddressNew.SelectedItem.FullPath.Split(';');
-                if (PaperTypeStr == "A证")
+                if (PaperTypeStr == "动物A")
                 {
                     if (endNew.Length > 1) reg.daodasheng = endNew[1];
                     if (endNew.Length > 2) reg.daodashi = endNew[2];

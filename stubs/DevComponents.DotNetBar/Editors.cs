@@ -30,7 +30,8 @@ namespace DevComponents.Editors
         public bool ShowUpDown { get; set; }
         public int MinValue { get { return (int)Minimum; } set { Minimum = value; } }
         public int MaxValue { get { return (int)Maximum; } set { Maximum = value; } }
-        public new int Value { get { return (int)base.Value; } set { base.Value = value; } }
+        // Mono's NumericUpDown can ignore the first text typed into it (a stale "changing text" flag): it is read here.
+        public new int Value { get { ValidateEditText(); return (int)base.Value; } set { base.Value = value; } }
     }
 
     public class DoubleInput : NumericUpDown
@@ -43,7 +44,7 @@ namespace DevComponents.Editors
         public double MinValue { get { return (double)Minimum; } set { Minimum = (decimal)value; } }
         public double MaxValue { get { return (double)Maximum; } set { Maximum = (decimal)value; } }
         public new double Increment { get { return (double)base.Increment; } set { base.Increment = (decimal)value; } }
-        public new double Value { get { return (double)base.Value; } set { base.Value = (decimal)value; } }
+        public new double Value { get { ValidateEditText(); return (double)base.Value; } set { base.Value = (decimal)value; } }
     }
 }
 

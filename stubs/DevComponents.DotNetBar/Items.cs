@@ -192,12 +192,9 @@ namespace DevComponents.DotNetBar
         {
             pending = false;
             showing = true;
-            int focus = -1;
-            for (int i = Controls.Count - 1; i >= 0; i--)
-            {
+            int focus = -1, old = Controls.Count;
+            for (int i = 0; i < old; i++)
                 if (Controls[i].ContainsFocus) focus = i;
-                Controls[i].Dispose();
-            }
             var path = new List<BaseItem>();
             for (BaseItem i = selected; i != null; i = i.Parent) path.Insert(0, i);
             for (int k = Items.Count > 1 ? 0 : 1; k <= path.Count; k++)
@@ -213,7 +210,9 @@ namespace DevComponents.DotNetBar
                 cb.SelectedIndexChanged += (s, e) => { if (!showing) SetSelectedItem((CrumbBarItem)cb.SelectedItem, eEventSource.Code); };
                 Controls.Add(cb);
             }
-            if (focus >= 0 && focus < Controls.Count) Controls[focus].Focus();
+            // The new lists take the focus before the old ones go: focus leaving the bar would scroll the form.
+            if (focus >= 0 && old + focus < Controls.Count) Controls[old + focus].Focus();
+            for (int i = old - 1; i >= 0; i--) Controls[i].Dispose();
             showing = false;
         }
     }
