@@ -120,30 +120,10 @@ namespace KillRangeClient
             KillRangeServiceSoapClient client = new KillRangeServiceSoapClient();
             try
             {
-                // Animal exchanges: the old certificate first, then each new one made from it.
-                string[] exFiles = NewFiles(localData.GetSellQuarExchangeFiles());
-                T_ExchangeNewExamineEntity[] exNews = localData.GetEntitysByFiles<T_ExchangeNewExamineEntity>(exFiles);
-                Dictionary<string, bool> oldSent = new Dictionary<string, bool>();
-                for (int i = 0; i < exFiles.Length; i++)
-                {
-                    string old = exNews[i].OldExamineCode;
-                    if (!oldSent.ContainsKey(old))
-                        oldSent[old] = Sent(client.SaveExchangeExOld(localData.GetExOldPaper(old)), errors);
-                    if (oldSent[old] && Sent(client.SaveExchangeExNew(exNews[i]), errors))
-                        localData.DeleteKillInfo(exFiles[i]);
-                }
-                // Product exchanges, in the same order.
-                string[] ptFiles = NewFiles(localData.GetKillQuarExchangeFiles());
-                ExchangePaperNewInfo[] ptNews = localData.GetEntitysByFiles<ExchangePaperNewInfo>(ptFiles);
-                oldSent.Clear();
-                for (int i = 0; i < ptFiles.Length; i++)
-                {
-                    string old = ptNews[i].OldPaperNO;
-                    if (!oldSent.ContainsKey(old))
-                        oldSent[old] = Sent(client.SaveExchangeOld(localData.GetPtOldPaper(old), Range.UserId), errors);
-                    if (oldSent[old] && Sent(client.SaveExchangeNew(ptNews[i], Range.UserId), errors))
-                        localData.DeleteKillInfo(ptFiles[i]);
-                }
+                SendExchanges<T_ExchangeNewExamineEntity>(localData.GetSellQuarExchangeFiles(), s => s.OldExamineCode,
+                    old => client.SaveExchangeExOld(localData.GetExOldPaper(old)), client.SaveExchangeExNew, errors);
+                SendExchanges<ExchangePaperNewInfo>(localData.GetKillQuarExchangeFiles(), s => s.OldPaperNO,
+                    old => client.SaveExchangeOld(localData.GetPtOldPaper(old), Range.UserId), s => client.SaveExchangeNew(s, Range.UserId), errors);
                 // Product certificates.
                 string[] killFiles = localData.GetKillInfoFiles() ?? new string[0];
                 foreach (string file in killFiles)
@@ -157,6 +137,26 @@ namespace KillRangeClient
                 errors.Add("上传失败：" + ex.Message);
             }
             return errors.Count == 0 ? "上传完成" : string.Join(Environment.NewLine, errors.Distinct());
+        }
+
+        /// <summary>
+        /// Sends the exchanges of one folder: each old certificate once, before the new ones made
+        /// from it; a new-certificate file is deleted once the service accepts it.
+        /// </summary>
+        private void SendExchanges<T>(string[] files, Func<T, string> oldNumber, Func<string, ResponseInfo> sendOld,
+            Func<T, ResponseInfo> sendNew, List<string> errors) where T : class
+        {
+            files = NewFiles(files);
+            T[] news = localData.GetEntitysByFiles<T>(files);
+            Dictionary<string, bool> oldSent = new Dictionary<string, bool>();
+            for (int i = 0; i < files.Length; i++)
+            {
+                string old = oldNumber(news[i]);
+                if (!oldSent.ContainsKey(old))
+                    oldSent[old] = Sent(sendOld(old), errors);
+                if (oldSent[old] && Sent(sendNew(news[i]), errors))
+                    localData.DeleteKillInfo(files[i]);
+            }
         }
 
         private static bool Sent(ResponseInfo response, List<string> errors)
