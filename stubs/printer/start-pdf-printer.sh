@@ -4,8 +4,12 @@
 # (and the 宋体/SimSun alias) so the Chinese text prints as characters.
 # Mono's printing draws text 1.39 times (100/72) larger and farther from the page corner than asked, while shapes
 # and images land right; on a true A4 page the text of the right-hand columns (the certificate number among them)
-# falls off. So this virtual printer's "A4" page is 1.39 times as large (827 x 1170 pt): everything the program
-# draws lands on the page, text a little apart from the boxes it was meant for.
+# falls off. So this virtual printer's "A4" page is 1.39 times as large (827 x 1170 pt), for the screens that pick
+# "A4" by name, and its default page, for the screens that print on the default, is "CSheet" (17 x 22 in, 1224 x
+# 1584 pt; the PPD's ANSI C page renamed): Mono takes as default only a page named after the PaperKind its own size
+# table gives, and clips its output to a built-in A4 otherwise (also for every print document after the first of a
+# process: Mono keeps the printer's settings but not its default page). Everything the program draws lands on the
+# page, text a little apart from the boxes it was meant for.
 # Run as root before the program or the tests that print. The PDF files land in $PDF_OUT
 # (default /var/spool/cups-pdf/out); the folder is printed at the end.
 set -euo pipefail
@@ -33,7 +37,8 @@ if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
   setsid nohup /usr/sbin/cupsd -f >/dev/null 2>&1 </dev/null &
   for i in $(seq 1 50); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 0.2; done
 fi
-sed 's/595 842/827 1170/' /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd > /etc/cups/CUPS-PDF-standin.ppd
-lpadmin -p PDF -v cups-pdf:/ -P /etc/cups/CUPS-PDF-standin.ppd -o PageSize=A4 -E
+sed -E 's/595 842/827 1170/; s/ AnsiC\// CSheet\//; s/^(\*Default(PageSize|PageRegion|ImageableArea|PaperDimension)): A4/\1: CSheet/' \
+  /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd > /etc/cups/CUPS-PDF-standin.ppd
+lpadmin -p PDF -v cups-pdf:/ -P /etc/cups/CUPS-PDF-standin.ppd -o PageSize=CSheet -E
 lpadmin -d PDF
 echo "PDF printer ready; printed pages land in $PDF_OUT"
