@@ -14,6 +14,7 @@ namespace KillRangeClient.Tests
         private static Bitmap[] Print(PrintPageEventHandler draw)
         {
             var doc = new PrintDocument { PrintController = new PreviewPrintController() };
+            doc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
             doc.PrintPage += draw;
             doc.Print();
             return ((PreviewPrintController)doc.PrintController).GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
