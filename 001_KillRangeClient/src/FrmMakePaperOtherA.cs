@@ -39,9 +39,11 @@ namespace KillRangeClient
             {
                 Service.PaperStockService paperService = new Service.PaperStockService(Range.UserId);
                 int num;
-                this.txtQuarNO.Text = paperService.GetMyPaper(out num);
+                string quarNO = paperService.GetMyPaper(out num);
                 // No number left: a new batch is fetched from the service and its first number used.
-                if (num < 1) this.txtQuarNO.Text = localData.UpdatePaper(paperService);
+                if (num < 1) quarNO = localData.UpdatePaper(paperService);
+                // The box belongs to the UI thread.
+                this.txtQuarNO.Invoke(new Action(() => this.txtQuarNO.Text = quarNO));
             }
             catch (SystemException exp)
             {
@@ -121,7 +123,7 @@ namespace KillRangeClient
 
             Font f = new Font("宋体", 12f);
 
-            g.DrawImage(Image.FromFile("PaperTemplate/ProductA.tif"), new Point(0, 0));
+            using (Image template = Image.FromFile("PaperTemplate/ProductA.tif")) g.DrawImage(template, new Point(0, 0));
 
             // Vertical offset added to every template row. It moves all fields together, and the
             // barcode box sits at y = 102 - 50 = 52.
@@ -131,7 +133,7 @@ namespace KillRangeClient
             // The 10-digit certificate number is padded to 12 characters with trailing zeros
             // before drawing the barcode. For example "1234567890" is drawn from "123456789000".
             BarCodeEAN13.wctrl_BarCode.Paint_EAN13(this.txtQuarNO.Text.PadRight(12, '0'), g, rect1);
-            g.DrawString(txtQuarNO.Text, new Font("微软雅黑", 14f), brush, new PointF(580f, (float)diff + 15));
+            using (Font f14 = new Font("微软雅黑", 14f)) g.DrawString(txtQuarNO.Text, f14, brush, new PointF(580f, (float)diff + 15));
 
             g.DrawString(this.dropBuyer.Text, f, brush,
                 new PointF(220f, 72f + diff));
@@ -205,7 +207,8 @@ namespace KillRangeClient
             g.DrawString((year + DateTime.Now.ToString("年MMM") + daystr), f, brush, new PointF(500f, 553f + diff));
             g.DrawString(_amount, f, brush, new PointF(763f, 224f + diff));
             g.DrawString(txtRemark.Text, f, brush, new PointF(220f, 843f + diff));
-            g.DrawString(txtDepartPhone.Text, new Font("宋体", 10f), brush, new PointF(262f, 929f + diff));
+            using (Font f10 = new Font("宋体", 10f)) g.DrawString(txtDepartPhone.Text, f10, brush, new PointF(262f, 929f + diff));
+            brush.Dispose(); font1.Dispose(); f.Dispose(); pen1.Dispose();
 
             // The first page asks for one more page and switches to the second copy. The second
             // page resets to "一", so the next print job starts from the first copy again.

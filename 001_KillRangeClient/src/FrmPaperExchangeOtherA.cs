@@ -40,7 +40,9 @@ namespace KillRangeClient
             try
             {
                 PaperStockService ss = new PaperStockService(Range.UserId);
-                txtQuarNONew.Text = ss.GetMyPaper();
+                string quarNO = ss.GetMyPaper();
+                // The box belongs to the UI thread.
+                txtQuarNONew.Invoke(new Action(() => txtQuarNONew.Text = quarNO));
             }
             catch (SystemException e)
             {
@@ -53,7 +55,7 @@ namespace KillRangeClient
         private void FrmMakePaperA_Load(object sender, EventArgs e)
         {
             // The new certificate number is fetched off the UI thread so loading doesn't wait for
-            // it. txtQuarNONew may still be empty when the form first shows.
+            // it. txtQuarNONew may still be empty when the form first shows; printing waits for it.
             Thread t = new Thread(new ThreadStart(GetPaper));
             t.Start();
 
@@ -105,8 +107,7 @@ namespace KillRangeClient
             // Vertical offset added to every y position on the template. Changing it moves all
             // printed fields together; the barcode sits at blank - 50 = 52.
             int blank = 102;
-            Bitmap b = new Bitmap("PaperTemplate/ProductA.tif");
-            g.DrawImage(b, new Point(0, 0));
+            using (Bitmap b = new Bitmap("PaperTemplate/ProductA.tif")) g.DrawImage(b, new Point(0, 0));
 
             Rectangle rect = new Rectangle(new Point(680, blank - 50), new Size(100, 40));
             // The barcode text is right-padded with zeros to 12 characters. For example,
@@ -174,6 +175,7 @@ namespace KillRangeClient
             g.DrawString(txtRemarkNew.Text, f12, bh, new PointF(220, 843 + blank));
             //联系电话
             g.DrawString(txtDepartPhoneNew.Text, f10, bh, new PointF(262, 929 + blank));
+            bh.Dispose(); f.Dispose(); f12.Dispose(); f14.Dispose(); f10.Dispose(); p.Dispose();
             // Two copies per print job: the first page prints "一" and asks for another page, the
             // second prints "二" and resets the text, so the next job starts again at copy one.
             if (_amount == "一")
@@ -206,6 +208,12 @@ namespace KillRangeClient
             // The old number must be exactly 10 characters, which matches the box's MaxLength and
             // the lookup in txtQuarNO_TextChanged.
             if (txtQuarNO.Text.Length != 10)
+            {
+                MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            // The new number comes from the paper stock; none yet (still fetching, or none left) prints nothing.
+            if (txtQuarNONew.Text.Length != 10)
             {
                 MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -247,7 +255,7 @@ namespace KillRangeClient
                 return;
             }
             // A single exchange may not exceed the old certificate's quantity. The running total
-            // is checked after printing.
+            // is checked below, before printing.
             if (totalNew > totalOld)
             {
                 MessageBoxEx.Show("新证数量不能大于旧证数量！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -257,6 +265,21 @@ namespace KillRangeClient
             {
                 MessageBoxEx.Show("请选择产品类型！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+            // Cumulative check across earlier exchanges of the same old certificate, before the
+            // certificate is printed. For example, old total 100 with 60 already exchanged and 50
+            // now gives 110, which is rejected. With no local record, only the single check
+            // against totalOld applies.
+            var oldPaper = localData.GetPtOldPaper(txtQuarNO.Text.Trim());
+            if (oldPaper != null)
+            {
+                var newPapers = localData.GetPtNewPapers(oldPaper.QuarNO);
+                var oldAmount = newPapers.Sum(s => s.TotalWeight);
+                if (oldAmount + totalNew > oldPaper.TotalWeight)
+                {
+                    MessageBoxEx.Show("所有新证数量（" + (oldAmount + totalNew).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             // Uses A4 if the printer offers it; otherwise the printer's default paper stays.
             System.Drawing.Printing.PrinterSettings.PaperSizeCollection pkc = printDocument.PrinterSettings.PaperSizes;
@@ -285,21 +308,6 @@ namespace KillRangeClient
                 // printout. Answering No leaves no record.
                 if (MessageBoxEx.Show("是否打印成功保存出证数据？", "是否保存", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // Cumulative check across earlier exchanges of the same old certificate. For
-                    // example, old total 100 with 60 already exchanged and 50 now gives 110, which
-                    // is rejected. With no local record, only the single check against totalOld
-                    // applies.
-                    var oldPaper = localData.GetPtOldPaper(txtQuarNO.Text.Trim());
-                    if (oldPaper != null)
-                    {
-                        var newPapers = localData.GetPtNewPapers(oldPaper.QuarNO);
-                        var oldAmount = newPapers.Sum(s => s.TotalWeight);
-                        if (oldAmount + totalNew > oldPaper.TotalWeight)
-                        {
-                            MessageBoxEx.Show("所有新证数量（" + (oldAmount + totalNew).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            return;
-                        }
-                    }
                     ExchangePaperOldInfo info = new ExchangePaperOldInfo();
                     info.Destination = txtTarget.Text;
                     info.Chandi = "";
@@ -353,7 +361,7 @@ namespace KillRangeClient
                     infoNew.UserId = Range.UserId;
                     infoNew.XiaoduType = "";
                     infoNew.Remark = txtRemarkNew.Text.Trim();
-                    infoNew.DepartPhone = Range.DepartPhone;
+                    infoNew.DepartPhone = txtDepartPhoneNew.Text;
                     infoNew.TotalWeight = totalNew;
                     infoNew.ProductType = info.ProductType;
                     infoNew.Type = info.Type;
@@ -363,9 +371,11 @@ namespace KillRangeClient
                     localData.SaveExchangeNewInfo(infoNew);
                     //标记证书号已使用
                     PaperStockService ss = new PaperStockService(Range.UserId);
-                    var db = new PigClientEntities();
-                    ss.UseOne(infoNew.QuarNO, db);
-                    db.SaveChanges();
+                    using (var db = new PigClientEntities())
+                    {
+                        ss.UseOne(infoNew.QuarNO, db);
+                        db.SaveChanges();
+                    }
                     DevComponents.DotNetBar.MessageBoxEx.Show("换证信息保存成功，请在联网状态下上传!");
                     this.DialogResult = DialogResult.OK;
                     this.Close();
@@ -446,10 +456,14 @@ namespace KillRangeClient
                 var protype = Protypes.Where(s => s.Name == oldPaper.ProductType).FirstOrDefault();
                 // Setting the parent type raises dropProudctType_SelectedIndexChanged, which
                 // rebuilds dropProductType2's list. The subtype must be selected after this line,
-                // or it would be looked up in the old list.
-                dropProudctType.SelectedValue = protype.ParentId;
-                dropProductType2.SelectedValue = protype.Id;
-                txtAddressAndDepart.Text = oldPaper.Chandi;
+                // or it would be looked up in the old list. A type not in the local list is left
+                // for the user to choose.
+                if (protype != null)
+                {
+                    dropProudctType.SelectedValue = protype.ParentId;
+                    dropProductType2.SelectedValue = protype.Id;
+                }
+                txtAddressAndDepart.Text = oldPaper.ProductDepart;
                 txtTarget.Text = oldPaper.Destination;
                 txtChengyunren.Text = oldPaper.ChengyunRen;
                 txtChengyunrenContract.Text = oldPaper.ChengyunRenContract;

@@ -46,10 +46,11 @@ namespace KillRangeClient
         {
             try
             {
-                // This fills the new certificate number from the user's paper stock. Any
-                // SystemException is shown with its inner message instead of being thrown.
+                // This fills the new certificate number from the user's paper stock, on the UI
+                // thread. Any SystemException is shown with its inner message instead of being thrown.
                 PigClient.Service.PaperStockService paperStockService = new PigClient.Service.PaperStockService(Range.UserId);
-                txtQuarNONew.Text = paperStockService.GetMyPaper();
+                string quarNO = paperStockService.GetMyPaper();
+                txtQuarNONew.Invoke(new Action(() => txtQuarNONew.Text = quarNO));
             }
             catch (SystemException ex)
             {
@@ -163,10 +164,9 @@ namespace KillRangeClient
             Font drawFontSmall = new Font("宋体", 10);
             Font drawFont = new Font("宋体", 12);
             Font drawFontBig = new Font("微软雅黑", 14);
-            Bitmap bitmapSign = new Bitmap("PaperTemplate/ProductB.tif");
             // The template is drawn once at the page origin, and both copies' text is drawn over
             // it.
-            g.DrawImage(bitmapSign, new Point(0, 0));
+            using (Bitmap bitmapSign = new Bitmap("PaperTemplate/ProductB.tif")) g.DrawImage(bitmapSign, new Point(0, 0));
             for (int j = 0; j < 2; j++)
             {
 
@@ -246,7 +246,7 @@ namespace KillRangeClient
             }
 
             #endregion
-
+            brush.Dispose(); fSmalltitle.Dispose(); drawFontSmall.Dispose(); drawFont.Dispose(); drawFontBig.Dispose();
         }
         //打印开始
         private void printDocument_BeginPrint(object sender, PrintEventArgs e)
@@ -276,6 +276,13 @@ namespace KillRangeClient
             // Only the length is checked. MaxLength is also 10, so this rejects shorter input, not
             // non-digits.
             if (txtQuarNO.Text.Length != 10)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return;
+            }
+            // The new number comes from the paper stock; none yet (still fetching, or none left) prints nothing.
+            else if (txtQuarNONew.Text.Length != 10)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -325,7 +332,7 @@ namespace KillRangeClient
             }
 
             // This only compares against the old certificate's own total. The check across all new
-            // certificates runs after printing.
+            // certificates runs below, before printing.
             if (newnum > oldnum)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("新证数量不能大于旧证数量！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -336,6 +343,23 @@ namespace KillRangeClient
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("请选择产品类型！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+
+            var oldPaper = localData.GetPtOldPaper(txtQuarNO.Text.Trim());
+            // This cumulative check only applies when the old certificate is stored locally, and
+            // runs before the certificate is printed. All new certificates already saved against
+            // it, plus this one, must fit in its total. For example, old 100, already issued 60,
+            // new 50 gives 110 and is refused. Without a local record, only the single-form check
+            // against oldnum applies.
+            if (oldPaper != null)
+            {
+                var newps = localData.GetPtNewPapers(oldPaper.QuarNO);
+                var totalweight = newps.Sum(s => s.TotalWeight);
+                if (totalweight + newnum > oldPaper.TotalWeight)
+                {
+                    DevComponents.DotNetBar.MessageBoxEx.Show("所有新证数量（" + (totalweight + newnum).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
 
             //获取打印纸张大小
@@ -368,23 +392,6 @@ namespace KillRangeClient
                 if (MessageBoxEx.Show("是否打印成功保存出证数据？", "是否保存", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     //保存出证信息
-                    var oldPaper = localData.GetPtOldPaper(txtQuarNO.Text.Trim());
-                    // This cumulative check only applies when the old certificate is stored
-                    // locally. All new certificates already saved against it, plus this one, must
-                    // fit in its total. For example, old 100, already issued 60, new 50 gives 110
-                    // and is refused. Without a local record, only the single-form check against
-                    // oldnum applies.
-                    if (oldPaper != null)
-                    {
-                        var newps = localData.GetPtNewPapers(oldPaper.QuarNO);
-                        var totalweight = newps.Sum(s => s.TotalWeight);
-                        if (totalweight + newnum > oldPaper.TotalWeight)
-                        {
-                            DevComponents.DotNetBar.MessageBoxEx.Show("所有新证数量（" + (totalweight + newnum).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            return;
-                        }
-                    }
-
                     KillRangeService.ExchangePaperOldInfo ep = new KillRangeService.ExchangePaperOldInfo();
                     ep.Destination = txtTarget.Text;
                     // Stored as four ';'-separated parts: province;city;district;extra. The city
@@ -460,9 +467,11 @@ namespace KillRangeClient
                     // The paper number is marked used only after both records are saved. The
                     // change is made on pigclient and only persisted by SaveChanges.
                     var paperservice = new PigClient.Service.PaperStockService(Range.UserId);
-                    var pigclient=new PigClient.Service.PigClientEntities();
-                    paperservice.UseOne(en.QuarNO, pigclient);
-                    pigclient.SaveChanges();
+                    using (var pigclient = new PigClient.Service.PigClientEntities())
+                    {
+                        paperservice.UseOne(en.QuarNO, pigclient);
+                        pigclient.SaveChanges();
+                    }
 
                     DevComponents.DotNetBar.MessageBoxEx.Show("换证信息保存成功，请在联网状态下上传!");
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -565,11 +574,15 @@ namespace KillRangeClient
                     dropUnit.Text = oldPaper.Unit;
                     // The parent type must be selected before the sub-type. Changing
                     // dropProudctType rebinds dropProductType2 and clears its selection, so
-                    // setting the sub-type first would be lost.
+                    // setting the sub-type first would be lost. A type not in the local list is left
+                    // for the user to choose.
                     var protype=Protypes.Where(s => s.Name == oldPaper.ProductType).FirstOrDefault();
-                    dropProudctType.SelectedValue = protype.ParentId;
-                    dropProductType2.SelectedValue = protype.Id;
-                    txtAddressAndDepart.Text = oldPaper.Chandi;
+                    if (protype != null)
+                    {
+                        dropProudctType.SelectedValue = protype.ParentId;
+                        dropProductType2.SelectedValue = protype.Id;
+                    }
+                    txtAddressAndDepart.Text = oldPaper.ProductDepart;
                     txtTarget.Text = oldPaper.Destination;
                     dropGuantongzhang.Text = oldPaper.Guantongzhang;
                     dateMakePaperDay.Value = oldPaper.MakeQuarDate;

@@ -124,22 +124,50 @@ namespace KillRangeClient.Tests
             Assert.Equal(49, new PigClient.Service.PaperStockService(range.UserId).GetPaperAmount());
         }
 
-        [Fact]
-        public void ExchangeB_OldCertificateIsLookedUpAndItsQuantityCannotBeExceeded()
+        [Theory]
+        [InlineData(typeof(FrmPaperExchangeOtherA), "txtAmount")]
+        [InlineData(typeof(FrmPaperExchangeOtherB), "txtWeight")]
+        public void Exchange_OldCertificateIsLookedUpAndItsQuantityCannotBeExceededNorPrinted(System.Type type, string amount)
         {
             var local = new LocalData();
-            local.SaveExchangeOldInfo(new ExchangePaperOldInfo { QuarNO = "3301000003", PorkBuyer = "周记肉铺", TotalWeight = 40, ProductType = "牛皮", Unit = "张", MakeQuarDate = System.DateTime.Today });
+            local.SaveExchangeOldInfo(new ExchangePaperOldInfo { QuarNO = "3301000003", PorkBuyer = "周记肉铺", TotalWeight = 40, ProductType = "牛皮", Unit = "张", MakeQuarDate = System.DateTime.Today,
+                ProductDepart = "周记肉联厂", Chandi = "四川省;;武侯区;白云村" });
             local.SaveExchangeNewInfo(new ExchangePaperNewInfo { OldPaperNO = "3301000003", QuarNO = "3302999999", TotalWeight = 30 });
-            var form = new FrmPaperExchangeOtherB { Range = LoginOffUi("lisi") };
+            local.SaveExchangeOldInfo(new ExchangePaperOldInfo { QuarNO = "3301000004", PorkBuyer = "吴氏肉店", ProductType = "鱼皮", MakeQuarDate = System.DateTime.Today });
+            var form = (Form)System.Activator.CreateInstance(type);
+            type.GetField("Range").SetValue(form, LoginOffUi("lisi"));
             OpenWithNumber(form, "txtQuarNONew");
 
-            Fill(form, "txtQuarNO", "3301000003", "txtBuyerNew", "吴氏肉店", "txtWeightNew", "20", "dropUnitNew", 0);
-            Assert.Equal("40 False 周记肉铺 张 牛皮", string.Join(" ", Find<TextBox>(form, "txtWeight").Text, Find<TextBox>(form, "txtWeight").Enabled,
-                Find<TextBox>(form, "txtBuyer").Text, Find<ComboBox>(form, "dropUnit").Text, Find<ComboBox>(form, "dropProductType2").Text));
+            // A type the local list lacks is left to choose; the rest is filled in.
+            Fill(form, "txtQuarNO", "3301000004");
+            Assert.Equal("吴氏肉店", Find<TextBox>(form, "txtBuyer").Text);
+            Fill(form, "txtQuarNO", "3301000003", "txtBuyerNew", "吴氏肉店", amount + "New", "20", "dropUnitNew", 0);
+            Assert.Equal("40 False 张 周记肉铺 牛皮 周记肉联厂", string.Join(" ", Find<TextBox>(form, amount).Text, Find<TextBox>(form, amount).Enabled, Find<ComboBox>(form, "dropUnit").Text,
+                Find<TextBox>(form, "txtBuyer").Text, Find<ComboBox>(form, "dropProductType2").Text, Find<TextBox>(form, "txtAddressAndDepart").Text));
             Find<Button>(form, "buttonX1").PerformClick();
 
-            Assert.Equal("所有新证数量（50）不能大于旧证数量！", Messages.Last());
+            Assert.Equal(new[] { "所有新证数量（50）不能大于旧证数量！" }, Messages);
             Assert.Single(local.GetPtNewPapers("3301000003"));
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmPaperExchangeOtherA), "txtAmount")]
+        [InlineData(typeof(FrmPaperExchangeOtherB), "txtWeight")]
+        public void Exchange_WithoutANewNumberPrintsAndSavesNothing(System.Type type, string amount)
+        {
+            var form = (Form)System.Activator.CreateInstance(type);
+            type.GetField("Range").SetValue(form, LoginOffUi("lisi", false));
+            Open(form);
+            // The number fetch finds none left.
+            System.Threading.Thread.Sleep(1000);
+            Application.DoEvents();
+            Fill(form, "txtQuarNO", "3301000005", "txtBuyer", "周记肉铺", amount, "10", "dropUnit", 0, "dropProudctType", 0, "dropProductType2", 1,
+                "txtBuyerNew", "吴氏肉店", amount + "New", "10", "dropUnitNew", 0);
+
+            Find<Button>(form, "buttonX1").PerformClick();
+
+            Assert.Equal(new[] { "请输入10位数的检疫证号！" }, Messages);
+            Assert.Null(new LocalData().GetKillQuarExchangeFiles());
         }
 
         [Fact]

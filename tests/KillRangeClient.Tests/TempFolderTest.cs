@@ -17,6 +17,8 @@ namespace KillRangeClient.Tests
         {
             EntitySchemas.SchemaResources.Install();
             System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            // A control touched off the thread that made it throws, as under a debugger on Windows.
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
         }
 
         protected TempFolderTest()
