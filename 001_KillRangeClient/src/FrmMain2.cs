@@ -16,7 +16,7 @@ namespace KillRangeClient
         /// </summary>
         public KillRangeService.ClientUserInfo Range;
         /// <summary>
-        /// These counters are written by worker threads and formatted into tileUpdate.
+        /// These counters are written by worker threads, one at a time, and formatted into tileUpdate.
         /// </summary>
         int SellQuarAmount = 0; 
         int SellQuarrExAmount = 0;
@@ -134,6 +134,8 @@ namespace KillRangeClient
 
         private void GetUpdateInfo()
         {
+            // Refreshes run one at a time, so the last to run shows the newest counts.
+            lock (localData)
             try
             {
                 // Only files whose file name starts with "N" are counted for the two exchange
@@ -144,22 +146,25 @@ namespace KillRangeClient
                 System.Collections.Generic.List<PigClient.Service.CDJY_Reg> regs = catServ.GetAll();
                 // Only the CDJY_Reg rows not uploaded yet are counted as 产地检疫 records.
                 SellQuarAmount = catServ.GetUnUpdateCount();
-                // The guard skips Where on a null array. With no files, the previous count is
-                // kept.
-                if (KillQuarExFiles != null && KillQuarExFiles.Length > 0)
-                    KillQuarExAmount = KillQuarExFiles.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count();
-                if (SellQuarExFile != null && SellQuarExFile.Length > 0)
-                    SellQuarrExAmount = SellQuarExFile.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count();
+                // The guard skips Where on a null array. With no files, the count is 0.
+                KillQuarExAmount = KillQuarExFiles != null ? KillQuarExFiles.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count() : 0;
+                SellQuarrExAmount = SellQuarExFile != null ? SellQuarExFile.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count() : 0;
                 // Lines map as 产地检疫 = SellQuarAmount, 检疫换证 = SellQuarrExAmount, 产品换证 =
                 // KillQuarExAmount, which is the count from GetKillQuarExchangeFiles.
-                this.tileUpdate.Text = string.Format("<font size=\"+2\">未上传数据<br/>产地检疫：{0}条<br/>检疫换证：{1}条<br/>产品换证：{2}条</font>",
+                string updateText = string.Format("<font size=\"+2\">未上传数据<br/>产地检疫：{0}条<br/>检疫换证：{1}条<br/>产品换证：{2}条</font>",
                                                                                                     SellQuarAmount,
                                                                                                     SellQuarrExAmount,
                                                                                                     KillQuarExAmount);
 
                 // The remaining-number count is looked up per UserId of the logged-in user.
                 PigClient.Service.PaperStockService paperServ = new PigClient.Service.PaperStockService(Range.UserId);
-                this.tileDownload.Text = "<font size=\"+2\">剩余证号<br/>" + paperServ.GetPaperAmount().ToString() + "个</font>";
+                string downloadText = "<font size=\"+2\">剩余证号<br/>" + paperServ.GetPaperAmount().ToString() + "个</font>";
+                // The tiles belong to the UI thread, that of their panel.
+                this.itemPanel1.Invoke(new Action(() =>
+                {
+                    this.tileUpdate.Text = updateText;
+                    this.tileDownload.Text = downloadText;
+                }));
             }
             catch (SystemException userex)
             {
@@ -293,8 +298,16 @@ namespace KillRangeClient
                 MessageBoxEx.Show(exx.Message);
             }
             // Runs whether UpdatePaper succeeded or failed, so the tile always ends with the
-            // current local count. An exception from GetPaperAmount goes to the AppDomain handler.
-            this.tileDownload.Text = "<font size=\"+2\">剩余证号<br/>" + paperServ.GetPaperAmount().ToString() + "个</font>";
+            // current local count, set on the UI thread. An exception here is shown, like the one above.
+            try
+            {
+                string downloadText = "<font size=\"+2\">剩余证号<br/>" + paperServ.GetPaperAmount().ToString() + "个</font>";
+                this.itemPanel1.Invoke(new Action(() => this.tileDownload.Text = downloadText));
+            }
+            catch (Exception exx)
+            {
+                MessageBoxEx.Show(exx.Message);
+            }
         }
     }
 }
