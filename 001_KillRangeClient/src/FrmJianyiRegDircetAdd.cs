@@ -131,12 +131,13 @@ namespace KillRangeClient
                 // Each level's sub-items exist only after cbAddress_SelectedItemChanged has filled
                 // them for the parent. So the segments must be selected in path order, starting
                 // below the root item. They are looked up by item Name, which is always set equal
-                // to Text.
+                // to Text. The last segment is the free-text detail that Save appends.
                 var addresss = _reg.Address.Split(';');
-                for (int i = 1; i < addresss.Length; i++)
+                for (int i = 1; i < addresss.Length - 1; i++)
                 {
                     cbAddress.SetSelectedItem((CrumbBarItem)((BaseItem)cbAddress.SelectedItem).SubItems[addresss[i]], eEventSource.Code);
                 }
+                txtAddressMore.Text = addresss[addresss.Length - 1];
                 var rangeS = new RangelandService();
                 var range = rangeS.GetById((int)_reg.RangeId.Value);
                 // The village is set first, and then BindRange fills dropRange before the stored
@@ -295,6 +296,7 @@ namespace KillRangeClient
                 {
                     // Index 0 of the use list offers village vets under the 9-character town
                     // prefix. Other uses offer 生猪 rangelands of the village.
+                    selection.SubItems.Clear();
                     if (dropUsefor.SelectedIndex == 0)
                     {
                         var vvSer = new VillageVetService();

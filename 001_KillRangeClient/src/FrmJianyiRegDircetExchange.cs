@@ -273,6 +273,7 @@ namespace KillRangeClient
                     // At village level, the children depend on the old certificate's use: the
                     // first entry lists village vet points, and any other entry lists cattle
                     // rangelands. This rule applies to every crumb bar that uses this handler.
+                    crumbBarItem.SubItems.Clear();
                     if (dropUsefor.SelectedIndex == 0)
                     {
                         VillageVetService vvSer = new VillageVetService();
@@ -352,6 +353,11 @@ namespace KillRangeClient
             if (txtArriveDaysNew.Value <= 0)
             {
                 MessageBoxEx.Show("请输入新证到达日！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (dropUnit.SelectedIndex < 0 || dropUnitNew.SelectedIndex < 0)
+            {
+                MessageBoxEx.Show("请选择数量单位！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -478,12 +484,14 @@ namespace KillRangeClient
                     localData.SaveSellQuarExchangeNew(reg);
                     localData.SaveSellQuarExchangeOld(eEntity);
 
-                    PigClientEntities context = new PigClientEntities();
-                    PaperStockService paperSer = new PaperStockService(CurrentUser.UserId);
-                    // UseOne only stages the change in this context. The blank is marked as used
-                    // when SaveChanges runs.
-                    paperSer.UseOne(reg.ExamineCode,context);
-                    context.SaveChanges();
+                    using (PigClientEntities context = new PigClientEntities())
+                    {
+                        PaperStockService paperSer = new PaperStockService(CurrentUser.UserId);
+                        // UseOne only stages the change in this context. The blank is marked as used
+                        // when SaveChanges runs.
+                        paperSer.UseOne(reg.ExamineCode,context);
+                        context.SaveChanges();
+                    }
 
 
                     if (print)

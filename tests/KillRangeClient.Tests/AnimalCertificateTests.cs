@@ -83,6 +83,9 @@ namespace KillRangeClient.Tests
                 new object[] { reg.ExcamineCode, reg.PaperType, reg.RangeId, reg.AnimalType, reg.SmallAnimalType, reg.Amount, reg.Address, reg.Earmark, reg.TranportType, reg.IsPrint });
             Assert.Equal("3302000002", new PaperStockService(2).GetMyPaper());
             Assert.Equal(new[] { (long)UploadDataType.产地检疫录入, (long)UploadDataType.产地检疫电子出证 }, AsyncUpload.Get(false, 2).Select(u => u.DataType));
+            // Opened again to edit: the address comes back into the crumb bar, its detail into its box.
+            var edit = Open(new FrmJianyiRegDircetAdd { Range = f.Range, PaperTypeStr = "动物A", _reg = reg });
+            Assert.Equal(new[] { ";江苏省;南京市;玄武区", "屠宰场" }, new[] { Find<CrumbBar>(edit, "cbAddress").SelectedItem.FullPath, Find<TextBox>(edit, "txtAddressMore").Text });
         }
     
         [Fact]
@@ -163,7 +166,12 @@ namespace KillRangeClient.Tests
             var f = OpenExchange("动物B", 40, 41);
             Find<Button>(f, "buttonX1").PerformClick();
             Assert.Equal(new[] { "新证数量不能大于旧证数量！" }, Messages);
+            Find<NumericUpDown>(f, "txtApplyAmountNew").Value = 25;
+            Find<ComboBox>(f, "dropUnit").SelectedIndex = -1;
+            Find<Button>(f, "buttonX1").PerformClick();
+            Assert.Equal("请选择数量单位！", Messages.Last());
             Assert.Null(new LocalData().GetExOldPaper("3302888001"));
+            Find<ComboBox>(f, "dropUnit").SelectedIndex = 0;
 
             Find<NumericUpDown>(f, "txtApplyAmountNew").Value = 25;
             AnswerPrintDialog(false);
