@@ -52,9 +52,8 @@ namespace KillRangeClient
                 y -= 53;
                 // The form image is loaded by relative path, so it is looked up from the current
                 // working directory. It is drawn first so the text lands on top of it.
-                Bitmap b = new Bitmap(@"AnimalB.bmp");
-
-                g.DrawImage(b, new Point(0, 0));
+                using (Bitmap b = new Bitmap(@"AnimalB.bmp"))
+                    g.DrawImage(b, new Point(0, 0));
                 //打印2次
                 for (int k = 0; k < 2; k++)
                 {
@@ -114,9 +113,8 @@ namespace KillRangeClient
             else//生牛
             {
                 Font font2x = new Font("宋体", 10);
-                Bitmap b = new Bitmap(@"AnimalA.bmp");
-
-                g.DrawImage(b, new Point(0, 0));
+                using (Bitmap b = new Bitmap(@"AnimalA.bmp"))
+                    g.DrawImage(b, new Point(0, 0));
 
                 Rectangle rect = new Rectangle(new Point(680, y - 50), new Size(100, 40));
                 wctrl_BarCode.Paint_EAN13(_printReg.ExamineCode.PadRight(12, '0'), g, rect);
@@ -220,7 +218,9 @@ namespace KillRangeClient
                 {
                     _amount = "一";
                 }
+                p.Dispose(); font2x.Dispose();
             }
+            brush.Dispose(); font.Dispose(); font2.Dispose();
         }
 
     }

@@ -353,11 +353,11 @@ namespace KillRangeClient
         /// <returns></returns>
         public List<T_ExchangeNewExamineEntity> GetExNewPapers(string oldno)
         {
-            // Directory.GetFiles throws DirectoryNotFoundException if no sell exchange has been
-            // saved yet, because the folder is only created on save. GetSellQuarExchangeFiles
-            // returns null in that case instead.
-            string[] files = Directory.GetFiles(this.SellExchangePath, "N-" + oldno + "-*.xml");
+            // The folder is only created on save: before any sell exchange is saved the list is
+            // empty.
             List<T_ExchangeNewExamineEntity> exchangenew = new List<T_ExchangeNewExamineEntity>();
+            if (!Directory.Exists(this.SellExchangePath)) return exchangenew;
+            string[] files = Directory.GetFiles(this.SellExchangePath, "N-" + oldno + "-*.xml");
             XmlSerializer xml = new XmlSerializer(typeof(T_ExchangeNewExamineEntity));
             for (int i = 0; i < files.Length; i++)
             {
@@ -437,6 +437,7 @@ namespace KillRangeClient
                 // Each refresh requests a batch of 500 paper numbers from the service.
                 int count = 500;//每次更新数量
                 var papers = webserver.GetPaperStock(count);
+                webserver.Close();
                 psSer.SavePaper(papers);
                 // The batch is stored before First() is read. If the service returns an empty
                 // batch, First() throws InvalidOperationException. That is a SystemException, so
@@ -448,6 +449,7 @@ namespace KillRangeClient
             {
                 // Communication, timeout and empty-batch errors all derive from SystemException.
                 // They all end here, so "" is the caller's failure signal.
+                webserver.Abort();
                 return "";
             }
         }
@@ -495,10 +497,11 @@ namespace KillRangeClient
         /// <returns></returns>
         public List<ExchangePaperNewInfo> GetPtNewPapers(string oldno)
         {
-            // Like GetExNewPapers, this throws DirectoryNotFoundException if the ptExchange folder
-            // has not been created by a save yet.
-            string[] files = Directory.GetFiles(this.KillExchangePath, "N-" + oldno + "-*.xml");
+            // Like GetExNewPapers, the list is empty if the ptExchange folder has not been created
+            // by a save yet.
             List<ExchangePaperNewInfo> exchangenew = new List<ExchangePaperNewInfo>();
+            if (!Directory.Exists(this.KillExchangePath)) return exchangenew;
+            string[] files = Directory.GetFiles(this.KillExchangePath, "N-" + oldno + "-*.xml");
             XmlSerializer xml = new XmlSerializer(typeof(ExchangePaperNewInfo));
             for (int i = 0; i < files.Length; i++)
             {

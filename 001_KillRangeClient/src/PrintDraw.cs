@@ -56,8 +56,8 @@ namespace KillRangeClient
             {
                 // The application form sits higher on the sheet: 140 - 53 = 87.
                 yheight -= 53;
-                Bitmap map = new Bitmap("AnimalB.bmp");
-                g.DrawImage(map, new Point(0, 0));
+                using (Bitmap map = new Bitmap("AnimalB.bmp"))
+                    g.DrawImage(map, new Point(0, 0));
 
                 for (int i = 0; i < 2; i++)
                 {
@@ -149,8 +149,8 @@ namespace KillRangeClient
             else
             {
                 Font font2=new Font("宋体",10);
-                Bitmap map = new Bitmap("AnimalA.bmp");
-                g.DrawImage(map, new Point(0, 0));
+                using (Bitmap map = new Bitmap("AnimalA.bmp"))
+                    g.DrawImage(map, new Point(0, 0));
 
                 // The baseline is 140 here, so the barcode's top edge is at y = 90.
                 Rectangle rect = new Rectangle(new Point(680, yheight - 50), new Size(100, 40));
@@ -258,9 +258,11 @@ namespace KillRangeClient
                 {
                     _amount = "一";
                 }
+                p.Dispose(); font2.Dispose();
             }
 
             #endregion
+            b.Dispose(); font.Dispose(); font1.Dispose();
         }
 
     }

@@ -88,7 +88,7 @@ namespace KillRangeClient
             }
             // Appends, so the log grows across runs. The relative path resolves against the
             // current working directory.
-            using (StreamWriter writer = new StreamWriter("ErrLog.txt", true))
+            using (StreamWriter writer = new StreamWriter(Path.Combine("ErrLog", "ErrLog.txt"), true))
             {
                 writer.WriteLine(str);
                 writer.WriteLine("---------------------------------------------------------");

@@ -48,11 +48,12 @@ namespace KillRangeClient.Tests
         }
 
         [Fact]
-        public void NothingSaved_KillInfoFilesAreNullAndExchangeLookupThrows()
+        public void NothingSaved_KillInfoFilesAreNullAndExchangeLookupsEmpty()
         {
             var data = new LocalData();
             Assert.Null(data.GetKillInfoFiles());
-            Assert.Throws<DirectoryNotFoundException>(() => data.GetPtNewPapers("A1"));
+            Assert.Empty(data.GetPtNewPapers("A1"));
+            Assert.Empty(data.GetExNewPapers("A1"));
 
             data.SaveKillInfo(new KillQuarSaveInfo { QuarNO = "7700001", DepartId = 3 });
 
