@@ -379,8 +379,8 @@ namespace PigClient.Service
             }
 
             PigClientEntities context = new PigClientEntities();
-            //清空现有检疫信息
-            context.ExecuteStoreCommand("delete from T_CDJY_Reg  where RegTime >={0}", startDate.ToShortDateString());
+            //清空该用户现有检疫信息
+            context.ExecuteStoreCommand("delete from T_CDJY_Reg  where UserId={0} and RegTime >={1}", userid, startDate.Date);
 
             // Added objects are saved in one SaveChanges after the delete command, which has
             // already run on its own.

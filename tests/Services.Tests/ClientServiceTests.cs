@@ -99,6 +99,25 @@ namespace Services.Tests
             Assert.Equal(new[] { "3302100001", "3302100002" }, down.Select(r => r.ExcamineCode).OrderBy(c => c));
         }
 
+        [Fact]
+        public void Download_ForOneUser_ReplacesOnlyThatUsersRecords()
+        {
+            using (var ne = new PigClientEntities())
+            {
+                foreach (var r in new[] { Reg("3302100001", 1), Reg("3302100002", 2) }) ne.CDJY_Regs.AddObject(r);
+                ne.SaveChanges();
+            }
+            new CDJY_RegService().UploadAll(1);
+
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+            try { new CDJY_RegService().Download(1, DateTime.Today); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+
+            var regs = new PigClientEntities().CDJY_Regs.ToList();
+            Assert.Equal(new[] { "3302100001", "3302100002" }, regs.Select(r => r.ExcamineCode).OrderBy(c => c));
+        }
+
         private static CDJY_Reg Reg(string code, long userId)
         {
             return new CDJY_Reg { ExcamineCode = code, UserId = userId, DepartId = 100 + userId, PaperType = 1, NewOrOldCode = 1, RegTime = DateTime.Now, CreatedAt = DateTime.Now };
