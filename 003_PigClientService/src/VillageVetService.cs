@@ -16,7 +16,7 @@ namespace PigClient.Service
         public List<VillageVet> GetByDepartType(ViilageVetDepartType type, string areacode)
         {
              var dt = new PigClientEntities().VillageVets.Where(s => s.DepartType == (int)type).ToList();
-             return dt.Where(s => s.AreaCode.Substring(0, areacode.Length) == areacode).ToList();
+             return dt.Where(s => s.AreaCode != null && s.AreaCode.StartsWith(areacode, System.StringComparison.Ordinal)).ToList();
         }
 
 

@@ -82,6 +82,17 @@ namespace PigClient.Tests
         }
     }
 
+    public class VillageVetServiceTests : DbTest
+    {
+        [Fact]
+        public void GetByDepartType_SkipsVetsWithShortOrNoAreaCode()
+        {
+            Save(new VillageVet { Id = 105, AreaCode = "3302", DepartType = 10 }, new VillageVet { Id = 106, DepartType = 10 });
+
+            Assert.Equal(103, Assert.Single(new VillageVetService().GetByDepartType(ViilageVetDepartType.疫病控制员, "330201001")).Id);
+        }
+    }
+
     public class AsyncUploadTests : DbTest
     {
         [Fact]
