@@ -24,8 +24,8 @@ namespace PigClient.Service
             if (pagebreak != null)
                 pagebreak.DataCount = queryable.Count();
 
-            // With a null sort no ordering is applied, and Skip below then runs on an unordered
-            // query.
+            // With a null sort a paged query is ordered by sortExpression ascending, as Skip below
+            // needs ordered input; an unpaged one is left unordered.
             if (sort != null)
             {
                 if (sort.SortRule == SortRules.ESC)
@@ -45,6 +45,8 @@ namespace PigClient.Service
                         queryable = queryable.OrderByDescending(sort.SortCode);
                 }
             }
+            else if (pagebreak != null)
+                queryable = queryable.OrderBy(sortExpression);
 
             // PageIndex is zero-based: index 2 with size 20 skips 40 rows and returns rows 41 to
             // 60.

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using PigClient.Service;
+using PigClient.Service.Core;
 using PigClient.Service.LocalData;
 using Xunit;
 
@@ -79,6 +80,19 @@ namespace PigClient.Tests
             var bd = new BaseDataService();
             Assert.Equal(new[] { "330201001000", "330201002000" }, bd.Get2Town("330201000000").Select(a => a.Areacode).OrderBy(c => c));
             Assert.Equal(new[] { "330201001000", "330201001001", "330201001002" }, bd.Get2Village("330201001000").Select(a => a.Areacode).OrderBy(c => c));
+        }
+    }
+
+    public class CDJY_ApplyServiceTests : DbTest
+    {
+        [Fact]
+        public void GetList_PagedWithoutSort_GivesThePageById()
+        {
+            Save(new CDJY_Apply { Id = 3, Code = "c", ApplyTime = DateTime.Now }, new CDJY_Apply { Id = 1, Code = "a", ApplyTime = DateTime.Now }, new CDJY_Apply { Id = 2, Code = "b", ApplyTime = DateTime.Now });
+
+            var pb = new PageBreakParam { PageIndex = 1, PageSize = 2 };
+            Assert.Equal("c", Assert.Single(new CDJY_ApplyService().GetList(null, null, null, null, null, pb, null)).Code);
+            Assert.Equal(3, pb.DataCount);
         }
     }
 
