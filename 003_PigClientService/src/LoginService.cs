@@ -46,9 +46,9 @@ namespace PigClient.Service
                         InitUserInfo(user1);
                     }
                 }
-                catch
+                catch (Exception ex) when (!(ex is InvalidOperationException))
                 {
-                    throw new InvalidOperationException("登录失败：用户名或密码错误！");
+                    throw new InvalidOperationException("登录失败：" + ex.Message, ex);
                 }
             }
         }

@@ -96,6 +96,16 @@ namespace PigClient.Tests
         }
     }
 
+    public class LoginServiceTests : DbTest
+    {
+        [Fact]
+        public void Login_WithNoServer_IsNotReportedAsWrongPassword()
+        {
+            var ex = Assert.Throws<InvalidOperationException>(() => new LoginService().Login("zhangsan", "123456"));
+            Assert.NotEqual("登录失败：用户名或密码错误！", ex.Message);
+        }
+    }
+
     public class VillageVetServiceTests : DbTest
     {
         [Fact]
