@@ -95,6 +95,7 @@ namespace PigClient.Service.LocalData
         {
             _userId = userid;
             Thread td = new Thread(Upload);
+            td.IsBackground = true;
             td.Start();
         }
 
