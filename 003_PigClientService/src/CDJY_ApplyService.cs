@@ -21,6 +21,7 @@ namespace PigClient.Service
             try
             {
                 CDJY_ApplyInfo[] applys = sc.UpdateCDJY_ApplyInfo(userid, startDate);
+                sc.Close();
 
 
                 PigClientEntities ne = new PigClientEntities();
@@ -56,6 +57,7 @@ namespace PigClient.Service
                 // Deletion runs at once, but inserts are saved only here, so a failure while
                 // copying leaves the deleted range empty until the next download.
                 ne.SaveChanges();
+                ne.Dispose();
                 // Record type 1 is stamped only after a successful save, so a failed download
                 // keeps the previous update time.
                 UpdateRecordService.UpdateTime(userid, 1, DateTime.Now);
@@ -122,7 +124,9 @@ namespace PigClient.Service
         {
             ClientServiceSoapClient sc = new ClientServiceSoapClient();
 
-            return sc.GetApplyItem(code).ToList();
+            var items = sc.GetApplyItem(code).ToList();
+            sc.Close();
+            return items;
 
         }
 

@@ -104,7 +104,9 @@ namespace PigClient.Service
             // NoTracking makes the returned records free of this context.
             context.CDJY_Regs.MergeOption = System.Data.Objects.MergeOption.NoTracking;
             var reg = from p in context.CDJY_Regs select p;
-            return reg.AsEnumerable<CDJY_Reg>().ToList();
+            var regs = reg.AsEnumerable<CDJY_Reg>().ToList();
+            context.Dispose();
+            return regs;
         }
         #endregion
 
@@ -125,6 +127,7 @@ namespace PigClient.Service
             reg.IsUpdate = 0;
             PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫电子出证, reg.ExcamineCode, reg.UserId, context);
             context.SaveChanges();
+            context.Dispose();
         }
         #endregion
 
@@ -144,6 +147,7 @@ namespace PigClient.Service
             reg.IsUpdate = 0;
             PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫证章报废, reg.ExcamineCode, reg.UserId, context);
             context.SaveChanges();
+            context.Dispose();
         }
 
         /// <summary>
@@ -158,12 +162,14 @@ namespace PigClient.Service
             // a null reference.
             if (s == null)
             {
+                context.Dispose();
                 throw new InvalidOperationException("输入的检疫证号不存在检疫信息！");
             }
             s.IsAband = 1;
             s.IsUpdate = 0;
             PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫证章报废, s.ExcamineCode, s.UserId, context);
             context.SaveChanges();
+            context.Dispose();
         }
         #endregion
 
@@ -227,9 +233,11 @@ namespace PigClient.Service
                 {
                     // Only FaultException is translated; communication and timeout errors from the
                     // client propagate unchanged.
+                    context.Dispose();
                     throw new InvalidOperationException("上传失败，Web服务器异常...");
                 }
             }
+            client.Close();
             context.Dispose();
         }
         #endregion
@@ -251,9 +259,11 @@ namespace PigClient.Service
                 // The server call comes before the local flag is saved, so a fault leaves the
                 // record pending.
                 client.UploadExamineInfo(regDTO);
+                client.Close();
                 context.CDJY_Regs.Attach(reg);
                 reg.IsUpdate = 1;
                 context.SaveChanges();
+                context.Dispose();
             }
             catch (System.ServiceModel.FaultException)
             {
@@ -377,6 +387,7 @@ namespace PigClient.Service
             {
                 throw new InvalidOperationException("下载失败，Web服务器异常...");
             }
+            client.Close();
 
             PigClientEntities context = new PigClientEntities();
             //清空该用户现有检疫信息

@@ -24,6 +24,7 @@ namespace PigClient.Service
                 try
                 {
                     UserInfo u = sc.Login(username, password);
+                    sc.Close();
 
                     if (u == null)
                     {

@@ -46,6 +46,7 @@ namespace PigClient.Service
             try
             {
                 ArrayOfString numbers = ss.GetPaperStock(50);
+                ss.Close();
                 PaperStock stock;
                 foreach (string number in numbers)
                 {

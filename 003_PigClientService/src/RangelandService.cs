@@ -13,6 +13,7 @@ namespace PigClient.Service
         {
             PigClientEntities dal = new PigClientEntities();
             var entities = dal.Rangelands.Where(s => s.C_Areacode == area && s.AnimalType == (int)type && s.State != 2).ToList();
+            dal.Dispose();
             return entities;
         }
 
@@ -23,6 +24,7 @@ namespace PigClient.Service
         {
             PigClientEntities dal = new PigClientEntities();
             var entity = dal.Rangelands.Where(s => s.Id == id).FirstOrDefault();
+            dal.Dispose();
             return entity;
         }
 
@@ -38,7 +40,9 @@ namespace PigClient.Service
                     join p2 in dal.Areas on p.C_Areacode equals p2.Areacode
                     where p.Id == departId
                     select p2;
-            return v.FirstOrDefault();
+            var area = v.FirstOrDefault();
+            dal.Dispose();
+            return area;
         }
     }
 }

@@ -13,6 +13,7 @@ namespace PigClient.Service
         {
             PigClientEntities dal = new PigClientEntities();
             var entity = dal.UpdateRecords.Where(s => s.UserId == userid && s.ModuleId == moduleId).FirstOrDefault();
+            dal.Dispose();
             return entity == null ? (DateTime?)null : entity.LastUpdateTime;
         }
 
@@ -31,6 +32,7 @@ namespace PigClient.Service
             }
             entity.LastUpdateTime = dt;
             dal.SaveChanges();
+            dal.Dispose();
         }
     }
 }

@@ -14,7 +14,9 @@ namespace PigClient.Service
                         where p.UserId==userid
                         select p2;
 
-            return areas.ToList();
+            var list = areas.ToList();
+            ne.Dispose();
+            return list;
         }
 
 

@@ -12,8 +12,8 @@ namespace PigClient.Service
         /// <returns></returns>
         public User GetUser(string username)
         {
-            PigClient.Service.PigClientEntities ne = new PigClientEntities();
-            return ne.Users.Where(s => s.Username == username).FirstOrDefault(); 
+            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
+                return ne.Users.Where(s => s.Username == username).FirstOrDefault();
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace PigClient.Service
         /// <returns></returns>
         public User GetUser(string username, string password)
         {
-            PigClient.Service.PigClientEntities ne = new PigClientEntities();
-            return ne.Users.Where(s => s.Username == username && s.Password == password).FirstOrDefault(); 
+            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
+                return ne.Users.Where(s => s.Username == username && s.Password == password).FirstOrDefault();
         }
 
 
@@ -38,10 +38,11 @@ namespace PigClient.Service
             if (GetUser(user.Username) != null)
                 return;
 
-            PigClient.Service.PigClientEntities ne = new PigClientEntities();
-            ne.Users.AddObject(user);
-            ne.SaveChanges();
-            ne.Dispose();
+            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
+            {
+                ne.Users.AddObject(user);
+                ne.SaveChanges();
+            }
         }
     }
 }

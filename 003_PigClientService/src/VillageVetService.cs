@@ -15,7 +15,9 @@ namespace PigClient.Service
 
         public List<VillageVet> GetByDepartType(ViilageVetDepartType type, string areacode)
         {
-             var dt = new PigClientEntities().VillageVets.Where(s => s.DepartType == (int)type).ToList();
+             var ne = new PigClientEntities();
+             var dt = ne.VillageVets.Where(s => s.DepartType == (int)type).ToList();
+             ne.Dispose();
              return dt.Where(s => s.AreaCode != null && s.AreaCode.StartsWith(areacode, System.StringComparison.Ordinal)).ToList();
         }
 

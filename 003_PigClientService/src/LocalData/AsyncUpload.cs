@@ -144,6 +144,7 @@ namespace PigClient.Service.LocalData
                     break;
                 Thread.Sleep(5000);
             }
+            ne.Dispose();
         }
 
         private static void Upload(Action<string> update, UploadRecord data, PigClientEntities ne)
