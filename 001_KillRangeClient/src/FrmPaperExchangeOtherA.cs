@@ -206,14 +206,9 @@ namespace KillRangeClient
         {
             printCount = 0;
             // The old number must be exactly 10 characters, which matches the box's MaxLength and
-            // the lookup in txtQuarNO_TextChanged.
-            if (txtQuarNO.Text.Length != 10)
-            {
-                MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            // The new number comes from the paper stock; none yet (still fetching, or none left) prints nothing.
-            if (txtQuarNONew.Text.Length != 10)
+            // the lookup in txtQuarNO_TextChanged. The new number comes from the paper stock; none
+            // yet (still fetching, or none left) prints nothing.
+            if (txtQuarNO.Text.Length != 10 || txtQuarNONew.Text.Length != 10)
             {
                 MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

@@ -274,15 +274,9 @@ namespace KillRangeClient
         {
             printCount = 0;
             // Only the length is checked. MaxLength is also 10, so this rejects shorter input, not
-            // non-digits.
-            if (txtQuarNO.Text.Length != 10)
-            {
-                DevComponents.DotNetBar.MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                return;
-            }
-            // The new number comes from the paper stock; none yet (still fetching, or none left) prints nothing.
-            else if (txtQuarNONew.Text.Length != 10)
+            // non-digits. The new number comes from the paper stock; none yet (still fetching, or
+            // none left) prints nothing.
+            if (txtQuarNO.Text.Length != 10 || txtQuarNONew.Text.Length != 10)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("请输入10位数的检疫证号！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
