@@ -35,8 +35,8 @@ namespace Pigs.Weltefen.Core.Service
         /// <param name="id"></param>
         /// <param name="enableKillamount"></param>
         /// <param name="deadAmount"></param>
-        /// <param name="isolaitonAmount"></param>
-        void Edit(int id,int enableKillamount, int deadAmount,int isolaitonAmount);
+        /// <param name="isolationAmount"></param>
+        void Edit(int id,int enableKillamount, int deadAmount,int isolationAmount);
 
         /// <summary>
         /// 删除检疫前申请

@@ -45,6 +45,6 @@ namespace Pigs.Weltefen.Core.Service {
         /// <summary>
         /// 入库初始化
         /// </summary>
-        string InitEdit(int id, int weltefenModelId, string productionLot, DateTime buyDate, DateTime productDate, DateTime effectDate, int amount, decimal price, int? manufacterurId);
+        string InitEdit(int id, int weltefenModelId, string productionLot, DateTime buyDate, DateTime productDate, DateTime effectDate, int amount, decimal price, int? manufacturerId);
     }
 }

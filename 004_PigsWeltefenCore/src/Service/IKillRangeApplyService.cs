@@ -5,7 +5,7 @@ namespace Pigs.Weltefen.Core.Service {
         /// <summary>
         /// The list Add returns nothing, while the single Add returns an int.
         /// </summary>
-        void Add(IList<int> aniamlIds, int userId);
+        void Add(IList<int> animalIds, int userId);
 
         int Add(int animalid, int anxiousAmount, int userid);
 

@@ -14,12 +14,12 @@ namespace Pigs.Weltefen.Core.Service
         /// name:菌苗名称；order:顺序
         /// </summary>
         /// <param name="weltefenTypeId"></param>
-        void Add(string name, int uintType, int uintTypePack,bool isValid, int order, string remark, int weltefenTypeId,int? raprot,List<int> useObjectIds);
+        void Add(string name, int unitType, int unitTypePack,bool isValid, int order, string remark, int weltefenTypeId,int? raprot,List<int> useObjectIds);
 
         /// <summary>
         /// Overload that also takes a unit, an amount and a model name.
         /// </summary>
-        void Add(string name, int uintType, int uintTypePack, bool isValid, int order, string remark, int weltefenTypeId, int? raprot, List<int> useObjectIds,int unit,int amount,string modelName);
+        void Add(string name, int unitType, int unitTypePack, bool isValid, int order, string remark, int weltefenTypeId, int? raprot, List<int> useObjectIds,int unit,int amount,string modelName);
 
         /// <summary>
         /// 编辑疫苗名称
@@ -28,7 +28,7 @@ namespace Pigs.Weltefen.Core.Service
         /// <param name="TypeId"></param>
         /// <param name="name"></param>
         /// <param name="remark"></param>
-        void Edit(int id,int TypeId, string name, string remark, int uintType, int uintTypePack,bool isValid,List<int> useObjectsIds);
+        void Edit(int id,int TypeId, string name, string remark, int unitType, int unitTypePack,bool isValid,List<int> useObjectsIds);
 
         /// <summary>
         /// 删除疫苗名称

@@ -15,30 +15,30 @@ namespace Pigs.Weltefen.Core.Service
         /// <param name="stockId">菌苗供应编号</param>
         /// <param name="Amount">疫苗注射数量</param>
         /// <param name="PersonnelID">经办人编码</param>
-        /// <param name="UserTime">使用注射时间</param>
+        /// <param name="UseTime">使用注射时间</param>
         /// <param name="Rangetype">范围类型</param>
         /// <param name="rangeId">范围主键</param>
         /// <param name="userId">操作者主键</param>
         /// <param name="result">疫苗保存结果</param>
         /// <returns></returns>
-        bool SaveWeltefenUse(int stockId, int Amount, int PersonnelID, DateTime UserTime, int Rangetype, int rangeId, int userId,string remark,out string result);
+        bool SaveWeltefenUse(int stockId, int Amount, int PersonnelID, DateTime UseTime, int Rangetype, int rangeId, int userId,string remark,out string result);
 
         /// <summary>
         /// The dictionary maps a stock id to the amount used.
         /// </summary>
-        bool SaveWeltefenUse(Dictionary<int, int> dic, int PersonnelID, DateTime UserTime, int Rangetype, int rangeId, int userId, string remark, out string resultout);
+        bool SaveWeltefenUse(Dictionary<int, int> dic, int PersonnelID, DateTime UseTime, int Rangetype, int rangeId, int userId, string remark, out string resultout);
 
         /// <summary>
         /// 免疫记录
         /// </summary>
         /// <param name="immunityinfos"></param>
         /// <param name="PersonnelID"></param>
-        /// <param name="UserTime"></param>
+        /// <param name="UseTime"></param>
         /// <param name="userId"></param>
         /// <param name="remark"></param>
         /// <param name="resultout"></param>
         /// <returns></returns>
-        bool SaveWeltefenUse(List<ImmunityInfo> immunityinfos, int PersonnelID, DateTime UserTime,int userId, string remark, out string resultout);
+        bool SaveWeltefenUse(List<ImmunityInfo> immunityinfos, int PersonnelID, DateTime UseTime,int userId, string remark, out string resultout);
 
         /// <summary>
         /// 添加疫苗使用 
