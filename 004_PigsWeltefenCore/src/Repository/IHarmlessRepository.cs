@@ -43,9 +43,9 @@ namespace Pigs.Weltefen.Core.Repository
 
         /// <summary>
         /// Lists disposal records of one department; the nullable dates and link leave that filter
-        /// open, and beak and sort control paging and order.
+        /// open, and pb and sort control paging and order.
         /// </summary>
-        ICollection<ViewHarmless> Getlist(int departId, string seller, DateTime? inrangeDay1, DateTime? inrangeDay2, string quarNO, DetectedLink ? link, HarmLessResult re, PageBreakParam beak, SortParam sort);
+        ICollection<ViewHarmless> Getlist(int departId, string seller, DateTime? inrangeDay1, DateTime? inrangeDay2, string quarNO, DetectedLink ? link, HarmLessResult result, PageBreakParam pb, SortParam sort);
 
         int GetTaskCount(int departid);
 

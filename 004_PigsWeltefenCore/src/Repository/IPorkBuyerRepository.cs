@@ -28,9 +28,9 @@ namespace Pigs.Weltefen.Core.Repository
         /// <summary>
         /// 根据电话获取
         /// </summary>
-        /// <param name="name"></param>
+        /// <param name="phone"></param>
         /// <returns></returns>
-        IPorkBuyer GetByPhone(string name);
+        IPorkBuyer GetByPhone(string phone);
 
         /// <summary>
         /// Paged list for one department, filtered by name and cell phone.
@@ -40,7 +40,7 @@ namespace Pigs.Weltefen.Core.Repository
         /// <summary>
         /// Matches buyers by name or pinyin, within one department.
         /// </summary>
-        ICollection<IPorkBuyer> GetByNameOrPinyin(string val, int departid);
+        ICollection<IPorkBuyer> GetByNameOrPinyin(string nameOrPinyin, int departid);
 
         /// <summary>
         /// 获取某一个部门下的所有未被删除的采购商（带带人员多少及管理人员）

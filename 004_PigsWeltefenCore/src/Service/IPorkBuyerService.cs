@@ -7,9 +7,9 @@ namespace Pigs.Weltefen.Core.Service
     /// </summary>
     public interface IPorkBuyerService
     {
-        void Add(IPorkBuyer porkseller);
+        void Add(IPorkBuyer porkBuyer);
 
-        void Edit(IPorkBuyer porkseller);
+        void Edit(IPorkBuyer porkBuyer);
 
         void Del(int id);
     }

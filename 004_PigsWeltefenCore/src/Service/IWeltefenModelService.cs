@@ -13,7 +13,7 @@ namespace Pigs.Weltefen.Core.Service
         /// code:编号；order:顺序
         /// </summary>
         /// <param name="weltefenNameId"></param>
-        void Add(string code, int order, bool isValid, int spefi, int units, string modelName, int weltefenNameId);
+        void Add(string code, int order, bool isValid, int specification, int units, string modelName, int weltefenNameId);
 
         /// <summary>
         /// 删除疫苗模型

@@ -26,7 +26,7 @@ namespace Pigs.Weltefen.Core.Service
         /// <summary>
         /// The dictionary maps a stock id to the amount used.
         /// </summary>
-        bool SaveWeltefenUse(Dictionary<int, int> dic, int PersonnelID, DateTime UseTime, int Rangetype, int rangeId, int userId, string remark, out string resultout);
+        bool SaveWeltefenUse(Dictionary<int, int> stockAmounts, int PersonnelID, DateTime UseTime, int Rangetype, int rangeId, int userId, string remark, out string resultout);
 
         /// <summary>
         /// 免疫记录
