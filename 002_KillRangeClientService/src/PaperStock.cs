@@ -7,7 +7,7 @@ using System.Data.Objects;
 namespace KillRangeClient.Service
 {
     /// <summary>
-    /// 钞票库存
+    /// 证号库存
     /// </summary>
     public class PaperStock
     {
@@ -18,7 +18,7 @@ namespace KillRangeClient.Service
         /// </summary>
         public virtual string Number
         {
-            // Used as the note's serial number; UseOne looks notes up by this value.
+            // The certificate number; UseOne looks numbers up by this value.
             get;
             set;
         }
@@ -38,7 +38,7 @@ namespace KillRangeClient.Service
         /// </summary>
         public virtual long UserId
         {
-            // The teller who holds the note; saving and queries use the service's teller id.
+            // The user who holds the number; saving and queries use the service's user id.
             get;
             set;
         }

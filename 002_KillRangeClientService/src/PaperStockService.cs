@@ -9,65 +9,65 @@ using System.Threading;
 namespace KillRangeClient.Service
 {
     /// <summary>
-    /// 钞票库存服务
+    /// 证号库存服务
     /// </summary>
     public class PaperStockService : BaseService
     {
         /// <summary>
-        /// Every query and every new row in this service is scoped to this teller id.
+        /// Every query and every new row in this service is scoped to this user id.
         /// </summary>
         private int _userid;
 
         private System.Threading.Thread _updateThread;
 
-        private KillRangeEntities ne = new KillRangeEntities();
+        private KillRangeEntities _context = new KillRangeEntities();
 
         public PaperStockService(int userid)
         {
             _userid = userid;
         }
         /// <summary>
-        /// 获取本柜员的钞票数量
+        /// 获取本用户的证号数量
         /// </summary>
         /// <returns></returns>
         public int GetPaperAmount()
         {
-            // Counts only this teller's notes where IsUsed is 0.
-            return ne.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).Count();
+            // Counts only this user's numbers where IsUsed is 0.
+            return _context.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).Count();
         }
 
         /// <summary>
-        /// 获取钞票
+        /// 获取证号
         /// </summary>
         /// <returns></returns>
         public string GetMyPaper(out int count)
         {
-            // Loads all of this teller's unused notes just to count them and take one.
-            List<PaperStock> temp = ne.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).ToList();
-            if (temp.Count < 1)
+            // Loads all of this user's unused numbers just to count them and take one.
+            List<PaperStock> unusedPapers = _context.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).ToList();
+            if (unusedPapers.Count < 1)
             {
                 // Here count is 0 and the returned number is an empty string.
-                count = temp.Count();
+                count = unusedPapers.Count;
                 return "";
             }
-            // count is the number unused before this note is handed out, so 3 unused notes give
+            // count is the number unused before this one is handed out, so 3 unused numbers give
             // count 3 and leave 2.
-            count = temp.Count();
-            PaperStock t = temp.First();
-            // Marks the note 2, so it is no longer counted as unused, while telling it apart from
+            count = unusedPapers.Count;
+            PaperStock paper = unusedPapers.First();
+            // Marks the number 2, so it is no longer counted as unused, while telling it apart from
             // UseOne's 1.
-            t.IsUsed = 2;
-            ne.SaveChanges();
-            return t.Number;
+            paper.IsUsed = 2;
+            _context.SaveChanges();
+            return paper.Number;
         }
 
         /// <summary>
-        /// 把钞票列表保存在数据库
+        /// 把证号列表保存在数据库
         /// </summary>
         /// <returns></returns>
         public void SavePaper(List<string> papers)
         {
-            // All notes are added first and then saved in one call.
+            // All numbers are added first and then saved in one call.
             try
             {
                 PaperStock ps;
@@ -77,9 +77,9 @@ namespace KillRangeClient.Service
                     ps.UserId = _userid;
                     ps.Number = paper;
                     ps.IsUsed = 0;
-                    ne.PaperStocks.AddObject(ps);
+                    _context.PaperStocks.AddObject(ps);
                 }
-                ne.SaveChanges();
+                _context.SaveChanges();
             }
             catch (SystemException)
             {
@@ -90,19 +90,19 @@ namespace KillRangeClient.Service
         }
 
         /// <summary>
-        /// 设置某张纸币为已使用状态
+        /// 设置某个证号为已使用状态
         /// </summary>
         /// <param name="code"></param>
-        public void UseOne(string code, KillRangeEntities ne)
+        public void UseOne(string code, KillRangeEntities context)
         {
             // Uses the context passed in, not this service's own, so the change is saved only when
             // the caller saves that context.
-            PaperStock temp = ne.PaperStocks.Where(s => s.Number == code).FirstOrDefault();
-            if (temp != null)
+            PaperStock paper = context.PaperStocks.Where(s => s.Number == code).FirstOrDefault();
+            if (paper != null)
             {
-                temp.IsUsed = 1;
-                // The note is moved to this teller even if another teller held it.
-                temp.UserId = _userid;
+                paper.IsUsed = 1;
+                // The number is moved to this user even if another user held it.
+                paper.UserId = _userid;
             }
         }
     }
