@@ -10,7 +10,7 @@ namespace PigClient.Service
         private int _userid;
         private System.Threading.Thread _updateThread;
 
-        PigClient.Service.PigClientEntities ne = new PigClientEntities();
+        PigClientEntities _context = new PigClientEntities();
 
         public PaperStockService(int userid)
         {
@@ -23,7 +23,7 @@ namespace PigClient.Service
         /// <returns></returns>
         public int GetPaperAmount()
         {
-            return ne.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).Count();
+            return _context.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).Count();
         }
         /// <summary>
         /// 获取我的检疫证
@@ -31,10 +31,10 @@ namespace PigClient.Service
         /// <returns></returns>
         public string GetMyPaper()
         {
-            List<PaperStock> datas = ne.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).ToList();
-            if (datas.Count < 1)
+            List<PaperStock> unusedPapers = _context.PaperStocks.Where(s => s.UserId == _userid && s.IsUsed == 0).ToList();
+            if (unusedPapers.Count < 1)
                 return "";
-            return datas.First().Number;
+            return unusedPapers.First().Number;
         }
 
         /// <summary>
@@ -42,11 +42,11 @@ namespace PigClient.Service
         /// </summary>
         public void UpdatePaper()
         {
-            ClientServiceSoapClient ss= new ClientServiceSoapClient();
+            ClientServiceSoapClient client = new ClientServiceSoapClient();
             try
             {
-                ArrayOfString numbers = ss.GetPaperStock(50);
-                ss.Close();
+                ArrayOfString numbers = client.GetPaperStock(50);
+                client.Close();
                 PaperStock stock;
                 foreach (string number in numbers)
                 {
@@ -54,9 +54,9 @@ namespace PigClient.Service
                     stock.UserId = _userid;
                     stock.Number = number;
                     stock.IsUsed = 0;
-                    ne.PaperStocks.AddObject(stock);
+                    _context.PaperStocks.AddObject(stock);
                 }
-                ne.SaveChanges();
+                _context.SaveChanges();
             }
             catch (SystemException)
             {
@@ -69,10 +69,10 @@ namespace PigClient.Service
         /// 使用一个证号
         /// </summary>
         /// <param name="code"></param>
-        /// <param name="ne"></param>
-        public void UseOne(string code,PigClientEntities ne)
+        /// <param name="context"></param>
+        public void UseOne(string code,PigClientEntities context)
         {
-            var paper = ne.PaperStocks.Where(s => s.Number == code).FirstOrDefault();
+            var paper = context.PaperStocks.Where(s => s.Number == code).FirstOrDefault();
             if (paper!=null)
             {
                 paper.IsUsed = 1;
