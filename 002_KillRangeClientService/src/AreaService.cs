@@ -13,7 +13,7 @@ namespace KillRangeClient.Service
     {
         private int _userid;
 
-        private KillRangeEntities ne = new KillRangeEntities();
+        private KillRangeEntities _context = new KillRangeEntities();
 
         public AreaService()
         {
@@ -27,48 +27,48 @@ namespace KillRangeClient.Service
         {
             // The Id comes from the caller, so adding an existing Id makes SaveChanges fail for
             // that row.
-            Province p = new Province();
-            p.Id = id;
-            p.ProvinceName = name;
+            Province province = new Province();
+            province.Id = id;
+            province.ProvinceName = name;
 
-            ne.Provinces.AddObject(p);
-            ne.SaveChanges();
+            _context.Provinces.AddObject(province);
+            _context.SaveChanges();
         }
 
         /// <summary>
         /// 添加市级行政单位
         /// </summary>
         /// <param name="name"></param>
-        public void AddCity(int id, string name, string code, int pid)
+        public void AddCity(int id, string name, string code, int provinceId)
         {
             // ProvinceID links the city to its province; the city is saved whether or not that
             // province exists.
-            City c = new City();
-            c.Id = id;
-            c.CityName = name;
-            c.ZipCode = code;
-            c.ProvinceID = pid;
+            City city = new City();
+            city.Id = id;
+            city.CityName = name;
+            city.ZipCode = code;
+            city.ProvinceID = provinceId;
 
 
-            ne.Citys.AddObject(c);
-            ne.SaveChanges();
+            _context.Citys.AddObject(city);
+            _context.SaveChanges();
         }
 
         /// <summary>
         /// 添加区级行政单位
         /// </summary>
         /// <param name="name"></param>
-        public void AddDistrict(int id, string name, int pid)
+        public void AddDistrict(int id, string name, int cityId)
         {
             // CityID links the district to its city, the same way ProvinceID links a city to its
             // province.
-            District d = new District();
-            d.Id = id;
-            d.DistrictName = name;
-            d.CityID = pid;
+            District district = new District();
+            district.Id = id;
+            district.DistrictName = name;
+            district.CityID = cityId;
 
-            ne.Districts.AddObject(d);
-            ne.SaveChanges();
+            _context.Districts.AddObject(district);
+            _context.SaveChanges();
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace KillRangeClient.Service
         public List<Province> GetProvince()
         {
             // Loads every province into memory, with no filter or order.
-            return ne.Provinces.AsEnumerable().ToList();
+            return _context.Provinces.AsEnumerable().ToList();
         }
 
         /// <summary>
@@ -90,17 +90,17 @@ namespace KillRangeClient.Service
         {
             // Returns null when no province has exactly this name; with several matches, the one
             // returned depends on the database order.
-            return ne.Provinces.Where(s => s.ProvinceName == name).FirstOrDefault();
+            return _context.Provinces.Where(s => s.ProvinceName == name).FirstOrDefault();
         }
 
         /// <summary>
         /// 获取市级行政单位列表
         /// </summary>
         /// <returns></returns>
-        public List<City> GetCity(int proid)
+        public List<City> GetCity(int provinceId)
         {
             // An unknown province id gives an empty list, not null.
-            return ne.Citys.Where(s => s.ProvinceID == proid).AsEnumerable().ToList();
+            return _context.Citys.Where(s => s.ProvinceID == provinceId).AsEnumerable().ToList();
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace KillRangeClient.Service
         /// <returns></returns>
         public List<District> GetDistrict(int cityId)
         {
-            return ne.Districts.Where(s => s.CityID == cityId).AsEnumerable().ToList();
+            return _context.Districts.Where(s => s.CityID == cityId).AsEnumerable().ToList();
         }
     }
 }
