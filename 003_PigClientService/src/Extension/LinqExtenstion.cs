@@ -13,10 +13,10 @@ namespace PigClient.Service.Extension
         public static IQueryable<TEntity> OrderBy<TEntity>(this IQueryable<TEntity> source, string propertyStr) where TEntity : class
         {
             ParameterExpression parameter = Expression.Parameter(typeof(TEntity), "c");
-            // Name must match a public property exactly, case included; otherwise pro is null and
-            // the next line throws.
-            var pro = typeof(TEntity).GetProperty(propertyStr);
-            Expression property = Expression.MakeMemberAccess(parameter, pro);
+            // Name must match a public property exactly, case included; otherwise propertyInfo is
+            // null and the next line throws.
+            var propertyInfo = typeof(TEntity).GetProperty(propertyStr);
+            Expression property = Expression.MakeMemberAccess(parameter, propertyInfo);
             LambdaExpression lambda = Expression.Lambda(property, parameter);
 
             // Both type arguments are needed because Queryable.OrderBy is generic over the key,
@@ -25,7 +25,7 @@ namespace PigClient.Service.Extension
                 (
                     typeof(Queryable),
                     "OrderBy",
-                    new Type[] { typeof(TEntity), pro.PropertyType },
+                    new Type[] { typeof(TEntity), propertyInfo.PropertyType },
                     source.Expression,
                     Expression.Quote(lambda)
                 );
@@ -39,15 +39,15 @@ namespace PigClient.Service.Extension
         public static IQueryable<TEntity> OrderByDescending<TEntity>(this IQueryable<TEntity> source, string propertyStr) where TEntity : class
         {
             ParameterExpression parameter = Expression.Parameter(typeof(TEntity), "c");
-            var pro = typeof(TEntity).GetProperty(propertyStr);
-            Expression property = Expression.MakeMemberAccess(parameter, pro);
+            var propertyInfo = typeof(TEntity).GetProperty(propertyStr);
+            Expression property = Expression.MakeMemberAccess(parameter, propertyInfo);
             LambdaExpression lambda = Expression.Lambda(property, parameter);
 
             MethodCallExpression methodCallExpression = Expression.Call
                 (
                     typeof(Queryable),
                     "OrderByDescending",
-                    new Type[] { typeof(TEntity), pro.PropertyType },
+                    new Type[] { typeof(TEntity), propertyInfo.PropertyType },
                     source.Expression,
                     Expression.Quote(lambda)
                 );
