@@ -103,8 +103,8 @@ namespace PigClient.Service
             PigClientEntities context = new PigClientEntities();
             // NoTracking makes the returned records free of this context.
             context.CDJY_Regs.MergeOption = System.Data.Objects.MergeOption.NoTracking;
-            var reg = from p in context.CDJY_Regs select p;
-            var regs = reg.AsEnumerable<CDJY_Reg>().ToList();
+            var query = from p in context.CDJY_Regs select p;
+            var regs = query.AsEnumerable<CDJY_Reg>().ToList();
             context.Dispose();
             return regs;
         }
@@ -157,17 +157,17 @@ namespace PigClient.Service
         public void Aband(string no)
         {
             PigClientEntities context = new PigClientEntities();
-            CDJY_Reg s = context.CDJY_Regs.Where(r => r.ExcamineCode == no).FirstOrDefault();
+            CDJY_Reg reg = context.CDJY_Regs.Where(r => r.ExcamineCode == no).FirstOrDefault();
             // An unknown certificate number is reported as an InvalidOperationException instead of
             // a null reference.
-            if (s == null)
+            if (reg == null)
             {
                 context.Dispose();
                 throw new InvalidOperationException("输入的检疫证号不存在检疫信息！");
             }
-            s.IsAband = 1;
-            s.IsUpdate = 0;
-            PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫证章报废, s.ExcamineCode, s.UserId, context);
+            reg.IsAband = 1;
+            reg.IsUpdate = 0;
+            PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫证章报废, reg.ExcamineCode, reg.UserId, context);
             context.SaveChanges();
             context.Dispose();
         }
@@ -328,43 +328,43 @@ namespace PigClient.Service
         /// 将检疫信息转成
         /// </summary>
         /// <returns></returns>
-        private CDJY_Reg InitDownData(ServiceReference1.CDJY_RegDTO reg)
+        private CDJY_Reg InitDownData(ServiceReference1.CDJY_RegDTO regDTO)
         {
             // Mirror of InitUploadDTO; keep the two field lists in step when columns are added.
-            CDJY_Reg regDTO = new CDJY_Reg()
+            CDJY_Reg reg = new CDJY_Reg()
             {
-                Address = reg.Address,
-                Amount = reg.Amount,
-                AnimalType = reg.AnimalType,
-                ApplyCode = reg.ApplyCode,
-                ArriveDays = reg.ArriveDays,
-                C_Village = reg.C_Village,
-                CarNO = reg.CarNO,
-                Chengyuren = reg.Chengyuren,
-                Earmark = reg.Earmark,
-                ExcamineCode = reg.ExcamineCode,
-                Gowhere = reg.Gowhere,
-                Huozhu = reg.Huozhu,
-                IsAband = reg.IsAband,
-                IsPrint = reg.IsPrint,
-                IsUpdate = reg.IsUpdate,
-                killRangeId = reg.killRangeId,
-                PaperType = reg.PaperType,
-                PhoneC = reg.PhoneC,
-                PhoneH = reg.PhoneH,
-                RangeId = reg.RangeId,
-                RegTime = reg.RegTime,
-                SmallAnimalType = reg.SmallAnimalType,
-                TotalWeight = reg.TotalWeight,
-                TranportType = reg.TranportType,
-                UnitPrice = reg.UnitPrice,
-                UseFor = reg.UseFor,
-                UserId = reg.UserId,
-                Xiaodu = reg.Xiaodu,
-                NewOrOldCode = reg.NewOrOldCode,
-                DepartId = reg.DepartId
+                Address = regDTO.Address,
+                Amount = regDTO.Amount,
+                AnimalType = regDTO.AnimalType,
+                ApplyCode = regDTO.ApplyCode,
+                ArriveDays = regDTO.ArriveDays,
+                C_Village = regDTO.C_Village,
+                CarNO = regDTO.CarNO,
+                Chengyuren = regDTO.Chengyuren,
+                Earmark = regDTO.Earmark,
+                ExcamineCode = regDTO.ExcamineCode,
+                Gowhere = regDTO.Gowhere,
+                Huozhu = regDTO.Huozhu,
+                IsAband = regDTO.IsAband,
+                IsPrint = regDTO.IsPrint,
+                IsUpdate = regDTO.IsUpdate,
+                killRangeId = regDTO.killRangeId,
+                PaperType = regDTO.PaperType,
+                PhoneC = regDTO.PhoneC,
+                PhoneH = regDTO.PhoneH,
+                RangeId = regDTO.RangeId,
+                RegTime = regDTO.RegTime,
+                SmallAnimalType = regDTO.SmallAnimalType,
+                TotalWeight = regDTO.TotalWeight,
+                TranportType = regDTO.TranportType,
+                UnitPrice = regDTO.UnitPrice,
+                UseFor = regDTO.UseFor,
+                UserId = regDTO.UserId,
+                Xiaodu = regDTO.Xiaodu,
+                NewOrOldCode = regDTO.NewOrOldCode,
+                DepartId = regDTO.DepartId
             };
-            return regDTO;
+            return reg;
         }
         #endregion
 
