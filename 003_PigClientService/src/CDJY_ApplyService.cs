@@ -16,48 +16,48 @@ namespace PigClient.Service
         /// </summary>
         public void Download(int userid, DateTime startDate)
         {
-            ClientServiceSoapClient sc = new ClientServiceSoapClient();
+            ClientServiceSoapClient client = new ClientServiceSoapClient();
 
             try
             {
-                CDJY_ApplyInfo[] applys = sc.UpdateCDJY_ApplyInfo(userid, startDate);
-                sc.Close();
+                CDJY_ApplyInfo[] applys = client.UpdateCDJY_ApplyInfo(userid, startDate);
+                client.Close();
 
 
-                PigClientEntities ne = new PigClientEntities();
+                PigClientEntities context = new PigClientEntities();
                 // Rows dated on or after the start day are deleted first so the re-downloaded set
                 // replaces them without duplicate keys; the time of day is dropped, so a start of
                 // 14:30 still clears that whole day.
-                ne.ExecuteStoreCommand("delete from T_CDJY_Apply  where ApplyTime >={0}", startDate.Date);
+                context.ExecuteStoreCommand("delete from T_CDJY_Apply  where ApplyTime >={0}", startDate.Date);
 
-                foreach (CDJY_ApplyInfo a in applys)
+                foreach (CDJY_ApplyInfo info in applys)
                 {
-                    CDJY_Apply a1 = new CDJY_Apply();
-                    a1.Id= a.Id;
-                    a1.Code= a.Code;
-                    a1.AnimalType= a.AnimalType;
-                    a1.ApplyCounts= a.ApplyCounts;
-                    a1.ApplyName= a.ApplyName;
-                    a1.ApplyTime= a.ApplyTime;
-                    a1.C_Village= a.C_Village;
-                    a1.Code= a.Code;
-                    a1.MianyiYouxiaoqi= a.MianYiYouXiaoQi;
-                    a1.Mobile= a.Mobile;
-                    a1.Qiyunshijian= a.QiYunShiJian;
-                    a1.RangeName= a.RangeName;
-                    a1.State= a.State;
-                    a1.Xiuyaoqi= a.XiuYaoQi;
-                    a1.ZichanZijian= a.ZiChaZiJian;
-                    a1.RangeId = a.RangeId;
-                    a1.SmallAnimalType= a.SmallAnimalType;
+                    CDJY_Apply apply = new CDJY_Apply();
+                    apply.Id= info.Id;
+                    apply.Code= info.Code;
+                    apply.AnimalType= info.AnimalType;
+                    apply.ApplyCounts= info.ApplyCounts;
+                    apply.ApplyName= info.ApplyName;
+                    apply.ApplyTime= info.ApplyTime;
+                    apply.C_Village= info.C_Village;
+                    apply.Code= info.Code;
+                    apply.MianyiYouxiaoqi= info.MianYiYouXiaoQi;
+                    apply.Mobile= info.Mobile;
+                    apply.Qiyunshijian= info.QiYunShiJian;
+                    apply.RangeName= info.RangeName;
+                    apply.State= info.State;
+                    apply.Xiuyaoqi= info.XiuYaoQi;
+                    apply.ZichanZijian= info.ZiChaZiJian;
+                    apply.RangeId = info.RangeId;
+                    apply.SmallAnimalType= info.SmallAnimalType;
 
-                    ne.CDJY_Applys.AddObject(a1);
+                    context.CDJY_Applys.AddObject(apply);
                 }
 
                 // Deletion runs at once, but inserts are saved only here, so a failure while
                 // copying leaves the deleted range empty until the next download.
-                ne.SaveChanges();
-                ne.Dispose();
+                context.SaveChanges();
+                context.Dispose();
                 // Record type 1 is stamped only after a successful save, so a failed download
                 // keeps the previous update time.
                 UpdateRecordService.UpdateTime(userid, 1, DateTime.Now);
@@ -79,8 +79,8 @@ namespace PigClient.Service
         public List<CDJY_Apply> GetList(string village, string range, DateTime? applyDate1, DateTime? applyDate2,bool? isReg,
             PageBreakParam pb, SortParam sort)
         {
-            var ne = new PigClientEntities();
-            var list = from p in ne.CDJY_Applys
+            var context = new PigClientEntities();
+            var list = from p in context.CDJY_Applys
                        select p;
 
             if (isReg!=null)
@@ -122,20 +122,20 @@ namespace PigClient.Service
 
         public List<CDJY_ApplyItemDTO> GetApplyItems(string code)
         {
-            ClientServiceSoapClient sc = new ClientServiceSoapClient();
+            ClientServiceSoapClient client = new ClientServiceSoapClient();
 
-            var items = sc.GetApplyItem(code).ToList();
-            sc.Close();
+            var items = client.GetApplyItem(code).ToList();
+            client.Close();
             return items;
 
         }
 
-        public CDJY_Apply GetByCode(string code, PigClientEntities ne)
+        public CDJY_Apply GetByCode(string code, PigClientEntities context)
         {
             // With no context given, a new one is created here and entities it returns stay tied
             // to it.
-            if (ne == null) ne = new PigClientEntities();
-            return (from s in ne.CDJY_Applys
+            if (context == null) context = new PigClientEntities();
+            return (from s in context.CDJY_Applys
                     where s.Code == code
                     select s).FirstOrDefault();
         }
