@@ -15,8 +15,8 @@ namespace PigClient.Service.LocalData
         /// <summary>
         /// 同一用户上传需使用同一连接
         /// </summary>
-        private static EntityConnection con = new EntityConnection(@"metadata=res://*/Pig.csdl|res://*/Pig.ssdl|res://*/Pig.msl;provider=System.Data.SQLite;provider connection string='data source=|DataDirectory|PigClient.db3';");
-        private static bool _top = false;
+        private static EntityConnection connection = new EntityConnection(@"metadata=res://*/Pig.csdl|res://*/Pig.ssdl|res://*/Pig.msl;provider=System.Data.SQLite;provider connection string='data source=|DataDirectory|PigClient.db3';");
+        private static bool _stop = false;
         private static long _userId = 0;
         private static bool _isSuspend = false;
         #endregion
@@ -28,18 +28,18 @@ namespace PigClient.Service.LocalData
         /// <returns></returns>
         public static List<UploadRecord> Get(bool isUpload,int userid)
         {
-            PigClientEntities ne = new PigClientEntities();
+            PigClientEntities context = new PigClientEntities();
             if (isUpload)
             {
-                var datas = ne.UploadRecords.Where(s => s.UserId == userid && s.State == 3).ToList();
-                ne.Dispose();
-                return datas;
+                var records = context.UploadRecords.Where(s => s.UserId == userid && s.State == (int)UploadState.上传成功).ToList();
+                context.Dispose();
+                return records;
             }
             else
             {
-                var datas = ne.UploadRecords.Where(s => s.UserId == userid && s.State != 3).ToList();
-                ne.Dispose();
-                return datas;
+                var records = context.UploadRecords.Where(s => s.UserId == userid && s.State != (int)UploadState.上传成功).ToList();
+                context.Dispose();
+                return records;
             }
           
         }
@@ -50,8 +50,8 @@ namespace PigClient.Service.LocalData
         /// <param name="type"></param>
         /// <param name="primaryKey"></param>
         /// <param name="userid"></param>
-        /// <param name="ne"></param>
-        public static void Add(UploadDataType type,string primaryKey,long userid, PigClientEntities ne)
+        /// <param name="context"></param>
+        public static void Add(UploadDataType type,string primaryKey,long userid, PigClientEntities context)
         {
             UploadRecord record = new UploadRecord();
             record.CreatedAt = DateTime.Now;
@@ -60,20 +60,20 @@ namespace PigClient.Service.LocalData
             record.UserId = userid;
             record.State = (int)UploadState.未上传;
 
-            ne.UploadRecords.AddObject(record);
+            context.UploadRecords.AddObject(record);
         }
 
         private static UploadRecord GetOne()
         {
-            PigClientEntities ne = new PigClientEntities(con);
-            var record = ne.UploadRecords.Where(s => s.State == (int)UploadState.未上传 && s.UserId == _userId).FirstOrDefault();
+            PigClientEntities context = new PigClientEntities(connection);
+            var record = context.UploadRecords.Where(s => s.State == (int)UploadState.未上传 && s.UserId == _userId).FirstOrDefault();
             if (record != null)
             {
                 record.State = (int)UploadState.正在上传;
-                ne.SaveChanges();
-                ne.Detach(record);
+                context.SaveChanges();
+                context.Detach(record);
             }
-            ne.Dispose();
+            context.Dispose();
             return record;
         }
 
@@ -82,7 +82,7 @@ namespace PigClient.Service.LocalData
         /// </summary>
         public static void StopUpload()
         {
-            _top = true;
+            _stop = true;
         }
         public static void Suspend()
         {
@@ -94,16 +94,16 @@ namespace PigClient.Service.LocalData
         public static void StartUpload(long userid)
         {
             _userId = userid;
-            Thread td = new Thread(Upload);
-            td.IsBackground = true;
-            td.Start();
+            Thread thread = new Thread(Upload);
+            thread.IsBackground = true;
+            thread.Start();
         }
 
         private static void Upload()
         {
-            PigClientEntities ne = new PigClientEntities();
-            CDJY_RegService reg = new CDJY_RegService();
-            while (!_top)
+            PigClientEntities context = new PigClientEntities();
+            CDJY_RegService regService = new CDJY_RegService();
+            while (!_stop)
             {
                 UploadRecord rec = GetOne();
                 if (rec != null)
@@ -111,16 +111,16 @@ namespace PigClient.Service.LocalData
                     switch ((UploadDataType)rec.DataType)
                     {
                         case UploadDataType.产地检疫录入:
-                            Upload(reg.UpdateOne, rec, ne);
+                            Upload(regService.UpdateOne, rec, context);
                             break;
                         case UploadDataType.产地检疫修改:
-                            Upload(reg.UpdateOne, rec, ne);
+                            Upload(regService.UpdateOne, rec, context);
                             break;
                         case UploadDataType.产地检疫电子出证:
-                            Upload(reg.UpdateOne, rec, ne);
+                            Upload(regService.UpdateOne, rec, context);
                             break;
                         case UploadDataType.产地检疫证章报废:
-                            Upload(reg.UpdateOne, rec, ne);
+                            Upload(regService.UpdateOne, rec, context);
                             break;
                         default:
                             break;
@@ -140,16 +140,16 @@ namespace PigClient.Service.LocalData
                     Console.WriteLine("后台继续");
                 }
 
-                if (_top == true)
+                if (_stop == true)
                     break;
                 Thread.Sleep(5000);
             }
-            ne.Dispose();
+            context.Dispose();
         }
 
-        private static void Upload(Action<string> update, UploadRecord data, PigClientEntities ne)
+        private static void Upload(Action<string> update, UploadRecord data, PigClientEntities context)
         {
-            ne.UploadRecords.Attach(data);
+            context.UploadRecords.Attach(data);
             try
             {
                 update(data.PrimaryKey);
@@ -164,8 +164,8 @@ namespace PigClient.Service.LocalData
             }
             finally
             {
-                ne.SaveChanges();
-                ne.Detach(data);
+                context.SaveChanges();
+                context.Detach(data);
             }
 
 
