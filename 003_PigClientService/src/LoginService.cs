@@ -12,39 +12,39 @@ namespace PigClient.Service
         public void Login(string username, string password)
         {
             //本地查找登录
-            UserService us = new UserService();
-            User user = us.GetUser(username, password);
+            UserService userService = new UserService();
+            User user = userService.GetUser(username, password);
             if (user!=null)
             {
                 InitUserInfo(user);
             }
             else//远程服务器登录
             {
-                ClientServiceSoapClient sc = new ClientServiceSoapClient();
+                ClientServiceSoapClient client = new ClientServiceSoapClient();
                 try
                 {
-                    UserInfo u = sc.Login(username, password);
-                    sc.Close();
+                    UserInfo userInfo = client.Login(username, password);
+                    client.Close();
 
-                    if (u == null)
+                    if (userInfo == null)
                     {
                         throw new InvalidOperationException("登录失败：用户名或密码错误！");
                     }
                     else
                     {
-                        User user1 = new User();
-                        user1.Id = u.Id;
-                        user1.Name = u.Name;
-                        user1.DepartId = u.DepartId;
-                        user1.DepartType = u.DepartType;
-                        user1.Username = u.Username;
-                        user1.Password = u.Password;
+                        User remoteUser = new User();
+                        remoteUser.Id = userInfo.Id;
+                        remoteUser.Name = userInfo.Name;
+                        remoteUser.DepartId = userInfo.DepartId;
+                        remoteUser.DepartType = userInfo.DepartType;
+                        remoteUser.Username = userInfo.Username;
+                        remoteUser.Password = userInfo.Password;
 
                         // A remote login is cached locally, so the next login with the same
                         // credentials succeeds offline.
-                        us.Add(user1);
+                        userService.Add(remoteUser);
 
-                        InitUserInfo(user1);
+                        InitUserInfo(remoteUser);
                     }
                 }
                 catch (Exception ex) when (!(ex is InvalidOperationException))

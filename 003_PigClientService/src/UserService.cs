@@ -12,8 +12,8 @@ namespace PigClient.Service
         /// <returns></returns>
         public User GetUser(string username)
         {
-            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
-                return ne.Users.Where(s => s.Username == username).FirstOrDefault();
+            using (PigClientEntities context = new PigClientEntities())
+                return context.Users.Where(s => s.Username == username).FirstOrDefault();
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace PigClient.Service
         /// <returns></returns>
         public User GetUser(string username, string password)
         {
-            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
-                return ne.Users.Where(s => s.Username == username && s.Password == password).FirstOrDefault();
+            using (PigClientEntities context = new PigClientEntities())
+                return context.Users.Where(s => s.Username == username && s.Password == password).FirstOrDefault();
         }
 
 
@@ -38,10 +38,10 @@ namespace PigClient.Service
             if (GetUser(user.Username) != null)
                 return;
 
-            using (PigClient.Service.PigClientEntities ne = new PigClientEntities())
+            using (PigClientEntities context = new PigClientEntities())
             {
-                ne.Users.AddObject(user);
-                ne.SaveChanges();
+                context.Users.AddObject(user);
+                context.SaveChanges();
             }
         }
     }
