@@ -50,8 +50,8 @@ namespace PigClient.Service
             // saved and the list re-read, so later calls find it and skip the insert.
             if (proId == 11) //数据库中不存在宁波，需增加
             {
-                var fistObj= list.Where(s => s.Name.Contains("宁波")).FirstOrDefault();
-                if (fistObj == null)
+                var ningbo= list.Where(s => s.Name.Contains("宁波")).FirstOrDefault();
+                if (ningbo == null)
                 {
                     City city = new City
                     {
