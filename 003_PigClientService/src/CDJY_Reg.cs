@@ -22,7 +22,7 @@ namespace PigClient.Service
 
         private long paperTypeField;
 
-        private string exCameCodeField;
+        private string excamineCodeField;
 
         /// <summary>
         /// RegTime and CreatedAt are non-nullable, so an unset value reads as DateTime.MinValue
@@ -168,11 +168,11 @@ namespace PigClient.Service
         {
             get
             {
-                return this.exCameCodeField;
+                return this.excamineCodeField;
             }
             set
             {
-                this.exCameCodeField = value;
+                this.excamineCodeField = value;
             }
         }
 

@@ -282,7 +282,7 @@ namespace PigClient.Service
         {
             // The DTO copies IsUpdate as it stands, so an uploaded record still carries its
             // pre-upload value 0 on the server side.
-            ServiceReference1.CDJY_RegDTO regDTO = new ServiceReference1.CDJY_RegDTO()
+            return new ServiceReference1.CDJY_RegDTO()
             {
                 Address = reg.Address,
                 Amount = reg.Amount,
@@ -315,7 +315,6 @@ namespace PigClient.Service
                 NewOrOldCode = reg.NewOrOldCode,
                 DepartId = (int)reg.DepartId
             };
-            return regDTO;
         }
         #endregion
 
@@ -331,7 +330,7 @@ namespace PigClient.Service
         private CDJY_Reg InitDownData(ServiceReference1.CDJY_RegDTO regDTO)
         {
             // Mirror of InitUploadDTO; keep the two field lists in step when columns are added.
-            CDJY_Reg reg = new CDJY_Reg()
+            return new CDJY_Reg()
             {
                 Address = regDTO.Address,
                 Amount = regDTO.Amount,
@@ -364,7 +363,6 @@ namespace PigClient.Service
                 NewOrOldCode = regDTO.NewOrOldCode,
                 DepartId = regDTO.DepartId
             };
-            return reg;
         }
         #endregion
 
