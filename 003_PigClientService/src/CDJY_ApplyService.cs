@@ -60,7 +60,7 @@ namespace PigClient.Service
                 context.Dispose();
                 // Record type 1 is stamped only after a successful save, so a failed download
                 // keeps the previous update time.
-                UpdateRecordService.UpdateTime(userid, 1, DateTime.Now);
+                UpdateRecordService.UpdateTime(userid, (int)LocalData.DownloadDataType.申报记录, DateTime.Now);
 
             }
             catch (FaultException)

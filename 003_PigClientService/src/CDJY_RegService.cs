@@ -51,8 +51,8 @@ namespace PigClient.Service
             // then be non-null for the cast.
             if (reg.NewOrOldCode == 1)
             {
-                PaperStockService ps = new PaperStockService((int)reg.UserId);
-                ps.UseOne(reg.ExcamineCode, context);
+                PaperStockService paperStockService = new PaperStockService((int)reg.UserId);
+                paperStockService.UseOne(reg.ExcamineCode, context);
             }
             PigClient.Service.LocalData.AsyncUpload.Add(LocalData.UploadDataType.产地检疫录入, reg.ExcamineCode, reg.UserId, context);
             context.SaveChanges();

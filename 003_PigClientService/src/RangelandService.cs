@@ -36,11 +36,11 @@ namespace PigClient.Service
         {
 
             PigClientEntities dal = new PigClientEntities();
-            var v = from p in dal.Rangelands
+            var query = from p in dal.Rangelands
                     join p2 in dal.Areas on p.C_Areacode equals p2.Areacode
                     where p.Id == departId
                     select p2;
-            var area = v.FirstOrDefault();
+            var area = query.FirstOrDefault();
             dal.Dispose();
             return area;
         }
