@@ -1,4 +1,4 @@
-// The data contracts of the KillRangeService proxy that the other Reference*.cs pieces lack,
+// The data contracts of the KillRangeService proxy not in the other *Contracts.cs files,
 // with the members the program uses (auto-properties instead of the generated backing fields).
 namespace KillRangeClient.KillRangeService {
     using System;
