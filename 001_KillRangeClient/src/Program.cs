@@ -48,39 +48,39 @@ namespace KillRangeClient
 
         private static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
-            string str = "";
-            string str2 = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
+            string message = "";
+            string header = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
             Exception ex = e.Exception;
             if (ex != null)
             {
-                str = string.Format(str2 + "异常类型：{0}\r\n异常消息：{1}\r\n异常信息：{2}\r\n", ex.GetType().Name, ex.Message, ex.StackTrace);
+                message = string.Format(header + "异常类型：{0}\r\n异常消息：{1}\r\n异常信息：{2}\r\n", ex.GetType().Name, ex.Message, ex.StackTrace);
             }
             else
             {
-                str = string.Format("应用程序线程错误:{0}", e);
+                message = string.Format("应用程序线程错误:{0}", e);
             }
-            writeLog(str);
+            writeLog(message);
             MessageBox.Show("系统错误！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            string str = "";
+            string message = "";
             Exception exceptionObject = e.ExceptionObject as Exception;
-            string str2 = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
+            string header = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
             if (exceptionObject != null)
             {
-                str = string.Format(str2 + "Application UnhandledException:{0};\n\r堆栈信息:{1}", exceptionObject.Message, exceptionObject.StackTrace);
+                message = string.Format(header + "Application UnhandledException:{0};\n\r堆栈信息:{1}", exceptionObject.Message, exceptionObject.StackTrace);
             }
             else
             {
-                str = string.Format("Application UnhandledError:{0}", e);
+                message = string.Format("Application UnhandledError:{0}", e);
             }
-            writeLog(str);
+            writeLog(message);
             MessageBox.Show("系统错误！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        private static void writeLog(string str)
+        private static void writeLog(string message)
         {
             if (!Directory.Exists("ErrLog"))
             {
@@ -90,7 +90,7 @@ namespace KillRangeClient
             // current working directory.
             using (StreamWriter writer = new StreamWriter(Path.Combine("ErrLog", "ErrLog.txt"), true))
             {
-                writer.WriteLine(str);
+                writer.WriteLine(message);
                 writer.WriteLine("---------------------------------------------------------");
                 writer.Close();
             }
