@@ -15,10 +15,10 @@ namespace KillRangeClient
     /// </summary>
     public class LocalData
     {
-        private string FileDirctroy = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\";
+        private string FileDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\";
         //私有信息保存路径
         private string TaskPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\KillTask.xml";
-        private string PersonesXMLPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\Person.xml";
+        private string PersonsXMLPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\Person.xml";
         private string UserXMLPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\User.xml";
         private string PorkbuyerXMLPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\Pork.xml";
         private string KillQuarPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Solmeto\\Save\\";
@@ -74,9 +74,9 @@ namespace KillRangeClient
             if (users.Where(cu => cu.UserName == user.UserName).FirstOrDefault() == null)
             {
                 users.Add(user);
-                if (!Directory.Exists(this.FileDirctroy))
+                if (!Directory.Exists(this.FileDirectory))
                 {
-                    Directory.CreateDirectory(this.FileDirctroy);
+                    Directory.CreateDirectory(this.FileDirectory);
                 }
                 XmlSerializer xml = new XmlSerializer(typeof(List<User>));
                 FileStream fs = new FileStream(UserXMLPath, FileMode.Create);
@@ -113,7 +113,7 @@ namespace KillRangeClient
             XmlSerializer xml = new XmlSerializer(typeof(SimpleInfo[]));
             // Like SaveRangeInfo, this relies on the Solmeto folder already existing. Each call
             // replaces the whole persons file.
-            FileStream fs = new FileStream(PersonesXMLPath, FileMode.Create);
+            FileStream fs = new FileStream(PersonsXMLPath, FileMode.Create);
             xml.Serialize(fs, persons);
             fs.Close();
             fs.Dispose();
@@ -151,13 +151,13 @@ namespace KillRangeClient
         public SimpleInfo[] GetPersons()
         {
             XmlSerializer xml = new XmlSerializer(typeof(SimpleInfo[]));
-            if (File.Exists(PersonesXMLPath))
+            if (File.Exists(PersonsXMLPath))
             {
-                FileStream fs = new FileStream(PersonesXMLPath, FileMode.Open);
-                SimpleInfo[] perosons = (SimpleInfo[])xml.Deserialize(fs);
+                FileStream fs = new FileStream(PersonsXMLPath, FileMode.Open);
+                SimpleInfo[] persons = (SimpleInfo[])xml.Deserialize(fs);
                 fs.Close();
                 fs.Dispose();
-                return perosons;
+                return persons;
             }
             else
             {
@@ -431,13 +431,13 @@ namespace KillRangeClient
         /// <returns></returns>
         public string UpdatePaper(PaperStockService psSer)
         {
-            KillRangeServiceSoapClient webserver = new KillRangeServiceSoapClient();
+            KillRangeServiceSoapClient client = new KillRangeServiceSoapClient();
             try
             {
                 // Each refresh requests a batch of 500 paper numbers from the service.
                 int count = 500;//每次更新数量
-                var papers = webserver.GetPaperStock(count);
-                webserver.Close();
+                var papers = client.GetPaperStock(count);
+                client.Close();
                 psSer.SavePaper(papers);
                 // The batch is stored before First() is read. If the service returns an empty
                 // batch, First() throws InvalidOperationException. That is a SystemException, so
@@ -449,7 +449,7 @@ namespace KillRangeClient
             {
                 // Communication, timeout and empty-batch errors all derive from SystemException.
                 // They all end here, so "" is the caller's failure signal.
-                webserver.Abort();
+                client.Abort();
                 return "";
             }
         }
