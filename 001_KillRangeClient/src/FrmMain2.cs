@@ -19,7 +19,7 @@ namespace KillRangeClient
         /// These counters are written by worker threads, one at a time, and formatted into tileUpdate.
         /// </summary>
         int SellQuarAmount = 0; 
-        int SellQuarrExAmount = 0;
+        int SellQuarExAmount = 0;
         int KillQuarExAmount = 0;
         LocalData localData = new LocalData();
         public FrmMain2()
@@ -141,19 +141,19 @@ namespace KillRangeClient
                 // Only files whose file name starts with "N" are counted for the two exchange
                 // totals.
                 string[] KillQuarExFiles = localData.GetKillQuarExchangeFiles();
-                string[] SellQuarExFile = localData.GetSellQuarExchangeFiles();
-                PigClient.Service.CDJY_RegService catServ = new PigClient.Service.CDJY_RegService();
-                System.Collections.Generic.List<PigClient.Service.CDJY_Reg> regs = catServ.GetAll();
+                string[] SellQuarExFiles = localData.GetSellQuarExchangeFiles();
+                PigClient.Service.CDJY_RegService regServ = new PigClient.Service.CDJY_RegService();
+                System.Collections.Generic.List<PigClient.Service.CDJY_Reg> regs = regServ.GetAll();
                 // Only the CDJY_Reg rows not uploaded yet are counted as 产地检疫 records.
-                SellQuarAmount = catServ.GetUnUpdateCount();
+                SellQuarAmount = regServ.GetUnUpdateCount();
                 // The guard skips Where on a null array. With no files, the count is 0.
                 KillQuarExAmount = KillQuarExFiles != null ? KillQuarExFiles.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count() : 0;
-                SellQuarrExAmount = SellQuarExFile != null ? SellQuarExFile.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count() : 0;
-                // Lines map as 产地检疫 = SellQuarAmount, 检疫换证 = SellQuarrExAmount, 产品换证 =
+                SellQuarExAmount = SellQuarExFiles != null ? SellQuarExFiles.Where(s => System.IO.Path.GetFileName(s).StartsWith("N")).Count() : 0;
+                // Lines map as 产地检疫 = SellQuarAmount, 检疫换证 = SellQuarExAmount, 产品换证 =
                 // KillQuarExAmount, which is the count from GetKillQuarExchangeFiles.
                 string updateText = string.Format("<font size=\"+2\">未上传数据<br/>产地检疫：{0}条<br/>检疫换证：{1}条<br/>产品换证：{2}条</font>",
                                                                                                     SellQuarAmount,
-                                                                                                    SellQuarrExAmount,
+                                                                                                    SellQuarExAmount,
                                                                                                     KillQuarExAmount);
 
                 // The remaining-number count is looked up per UserId of the logged-in user.
@@ -166,9 +166,9 @@ namespace KillRangeClient
                     this.tileDownload.Text = downloadText;
                 }));
             }
-            catch (SystemException userex)
+            catch (SystemException ex)
             {
-                MessageBoxEx.Show(userex.Message + Environment.NewLine + (userex.InnerException != null ? userex.InnerException.Message : ""));
+                MessageBoxEx.Show(ex.Message + Environment.NewLine + (ex.InnerException != null ? ex.InnerException.Message : ""));
             }
 
         }
@@ -293,9 +293,9 @@ namespace KillRangeClient
             {
                 paperServ.UpdatePaper();
             }
-            catch (Exception exx)
+            catch (Exception ex)
             {
-                MessageBoxEx.Show(exx.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             // Runs whether UpdatePaper succeeded or failed, so the tile always ends with the
             // current local count, set on the UI thread. An exception here is shown, like the one above.
@@ -304,9 +304,9 @@ namespace KillRangeClient
                 string downloadText = "<font size=\"+2\">剩余证号<br/>" + paperServ.GetPaperAmount().ToString() + "个</font>";
                 this.itemPanel1.Invoke(new Action(() => this.tileDownload.Text = downloadText));
             }
-            catch (Exception exx)
+            catch (Exception ex)
             {
-                MessageBoxEx.Show(exx.Message);
+                MessageBoxEx.Show(ex.Message);
             }
         }
     }
