@@ -41,9 +41,6 @@ namespace KillRangeClient
             Font font = new Font("宋体", 12);
             Font font2 = new Font("微软雅黑", 14);
 
-            RangelandService _fm = new RangelandService();
-            VillageVetService _fm2 = new VillageVetService();
-
             //最先判断生猪还是生牛
             if (_printReg.ICodeType == 8)//生猪
             {
