@@ -140,28 +140,28 @@ namespace KillRangeClient
                 //运载方式选择框
                 Pen p = new Pen(Color.Black);
                 Size s1 = new Size(12, 12);
-                Rectangle chexing = new Rectangle(new Point(187, 291 + y), s1);
-                Rectangle huochechehang = new Rectangle(new Point(235, 291 + y), s1);
-                Rectangle huochecheheishe = new Rectangle(new Point(282, 291 + y), s1);
-                Rectangle beihuoche = new Rectangle(new Point(329, 291 + y), s1);
-                g.DrawRectangle(p, chexing);
-                g.DrawRectangle(p, huochechehang);
-                g.DrawRectangle(p, huochecheheishe);
-                g.DrawRectangle(p, beihuoche);
+                Rectangle kache = new Rectangle(new Point(187, 291 + y), s1);
+                Rectangle huochexiang = new Rectangle(new Point(235, 291 + y), s1);
+                Rectangle huocheheishe = new Rectangle(new Point(282, 291 + y), s1);
+                Rectangle beidou = new Rectangle(new Point(329, 291 + y), s1);
+                g.DrawRectangle(p, kache);
+                g.DrawRectangle(p, huochexiang);
+                g.DrawRectangle(p, huocheheishe);
+                g.DrawRectangle(p, beidou);
                 //运载方式
                 switch ((CDJY_TransportType)_printReg.YunZaiFangShi)
                 {
                     case CDJY_TransportType.卡车:
-                        g.FillRectangle(brush, chexing);
+                        g.FillRectangle(brush, kache);
                         break;
                     case CDJY_TransportType.货车厢:
-                        g.FillRectangle(brush, huochechehang);
+                        g.FillRectangle(brush, huochexiang);
                         break;
                     case CDJY_TransportType.货车黑舍:
-                        g.FillRectangle(brush, huochecheheishe);
+                        g.FillRectangle(brush, huocheheishe);
                         break;
                     case CDJY_TransportType.背篼:
-                        g.FillRectangle(brush, beihuoche);
+                        g.FillRectangle(brush, beidou);
                         break;
                     default:
                         break;
@@ -171,8 +171,8 @@ namespace KillRangeClient
                 // XiaoDuQingKuang must hold at least two space-separated parts, or indexing [1]
                 // throws. The first part goes before "经" and the second before "消毒".
                 string[] xiaodu = _printReg.XiaoDuQingKuang.Split(' ');
-                string s5 = xiaodu[0] + "经    " + xiaodu[1] + "    消毒";
-                g.DrawString(s5, font, brush, new PointF(420, 324 + y));
+                string _xiaodu = xiaodu[0] + "经    " + xiaodu[1] + "    消毒";
+                g.DrawString(_xiaodu, font, brush, new PointF(420, 324 + y));
 
                 //键入到达日期
                 g.DrawString(tool.GetChineseString2(_printReg.JiRiDaoDa), font, brush, new PointF(337, 366 + y));
