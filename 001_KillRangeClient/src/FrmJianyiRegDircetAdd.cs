@@ -52,28 +52,28 @@ namespace KillRangeClient
             {
                 lTown.Visible = true;
                 dropTown.Visible = true;
-                var bd = new BaseDataService();
-                var ss = bd.Get2Town(Range.AreaCode);
+                var baseData = new BaseDataService();
+                var towns = baseData.Get2Town(Range.AreaCode);
                 dropTown.ValueMember = "Areacode";
                 dropTown.DisplayMember = "town";
-                dropTown.DataSource = ss;
+                dropTown.DataSource = towns;
                 dropTown.SelectedIndex = -1;
             }
             else
             {
-                var user1 = new UserAdminAreaService();
-                var m = user1.GetAdminArea(CurrentUser.UserId);
+                var adminAreaSer = new UserAdminAreaService();
+                var adminAreas = adminAreaSer.GetAdminArea(CurrentUser.UserId);
                 dropVillage.ValueMember = "Areacode";
                 dropVillage.DisplayMember = "Village";
-                dropVillage.DataSource = m;
+                dropVillage.DataSource = adminAreas;
                 dropVillage.SelectedIndex = -1;
             }
             dropAnimalType.DataSource = Enum.GetNames(typeof(AnimalType));
             TitleText += "(" + PaperTypeStr + ")";
-            var tmpppp = new BaseDataService();
+            var baseDataSer = new BaseDataService();
             // PaperTypeStr must exactly match a quarantine type name and be set before Load. If
             // nothing matches, FirstOrDefault returns null and .Id throws.
-            PaperTypeInt = tmpppp.GetQuarantineType().Where(s => s.Name == PaperTypeStr).FirstOrDefault().Id;
+            PaperTypeInt = baseDataSer.GetQuarantineType().Where(s => s.Name == PaperTypeStr).FirstOrDefault().Id;
             if (PaperTypeStr == "动物A")
             {
                 pTypeBFrom.Visible = true;
@@ -121,23 +121,23 @@ namespace KillRangeClient
                 txtArriveDays.Value = (int)_reg.ArriveDays.Value;
                 // Xiaodu is saved as "when;agent". Any other shape keeps the defaults set just
                 // above.
-                var g = _reg.Xiaodu.Split(';');
-                if (g.Length == 2)
+                var xiaoduParts = _reg.Xiaodu.Split(';');
+                if (xiaoduParts.Length == 2)
                 {
-                    dropXiaodu1.Text = g[0];
-                    dropXiaodu2.Text = g[1];
+                    dropXiaodu1.Text = xiaoduParts[0];
+                    dropXiaodu2.Text = xiaoduParts[1];
                 }
                 CbAddressInit();
                 // Each level's sub-items exist only after cbAddress_SelectedItemChanged has filled
                 // them for the parent. So the segments must be selected in path order, starting
                 // below the root item. They are looked up by item Name, which is always set equal
                 // to Text. The last segment is the free-text detail that Save appends.
-                var addresss = _reg.Address.Split(';');
-                for (int i = 1; i < addresss.Length - 1; i++)
+                var addressParts = _reg.Address.Split(';');
+                for (int i = 1; i < addressParts.Length - 1; i++)
                 {
-                    cbAddress.SetSelectedItem((CrumbBarItem)((BaseItem)cbAddress.SelectedItem).SubItems[addresss[i]], eEventSource.Code);
+                    cbAddress.SetSelectedItem((CrumbBarItem)cbAddress.SelectedItem.SubItems[addressParts[i]], eEventSource.Code);
                 }
-                txtAddressMore.Text = addresss[addresss.Length - 1];
+                txtAddressMore.Text = addressParts[addressParts.Length - 1];
                 var rangeS = new RangelandService();
                 var range = rangeS.GetById((int)_reg.RangeId.Value);
                 // The village is set first, and then BindRange fills dropRange before the stored
@@ -250,44 +250,38 @@ namespace KillRangeClient
             }
             if (itemContent is Area)
             {
-                var identInfo = itemContent as Area;
+                var area = itemContent as Area;
 
                 // Areacodes are 12 characters and Substring throws on shorter ones. Trailing
                 // "000000" marks a county, so its towns are listed; trailing "000" marks a town,
                 // so its villages are listed. Any other code is a village, and the next level
                 // holds village vets or rangelands.
-                if (identInfo.Areacode.Substring(6, 6) == "000000")
+                if (area.Areacode.Substring(6, 6) == "000000")
                 {
-                    var ss = basedataSer.Get2Town(identInfo.Areacode);
+                    var towns = basedataSer.Get2Town(area.Areacode);
                     selection.SubItems.Clear();
 
-                    foreach (var s in ss)
+                    foreach (var town in towns)
                     {
-                        var zones = s;
-                        
-                        
                         var crumbBarItem = new CrumbBarItem();
-                        crumbBarItem.Text = zones.Town;
-                        crumbBarItem.Name = zones.Town;
-                        crumbBarItem.Tag = zones;
+                        crumbBarItem.Text = town.Town;
+                        crumbBarItem.Name = town.Town;
+                        crumbBarItem.Tag = town;
                         selection.SubItems.Add(crumbBarItem);
                         
                     }
                 }
-                else if (identInfo.Areacode.Substring(9, 3) == "000")
+                else if (area.Areacode.Substring(9, 3) == "000")
                 {
-                    var ss = basedataSer.Get2Village(identInfo.Areacode);
+                    var villages = basedataSer.Get2Village(area.Areacode);
                     selection.SubItems.Clear();
 
-                    foreach (var s in ss)
+                    foreach (var village in villages)
                     {
-                        var zones = s;
-
-
                         var crumbBarItem = new CrumbBarItem();
-                        crumbBarItem.Text = zones.Village;
-                        crumbBarItem.Name = zones.Village;
-                        crumbBarItem.Tag = zones;
+                        crumbBarItem.Text = village.Village;
+                        crumbBarItem.Name = village.Village;
+                        crumbBarItem.Tag = village;
                         selection.SubItems.Add(crumbBarItem);
 
                     }
@@ -300,7 +294,7 @@ namespace KillRangeClient
                     if (dropUsefor.SelectedIndex == 0)
                     {
                         var vvSer = new VillageVetService();
-                        var areacode = identInfo.Areacode.Substring(0, 9);
+                        var areacode = area.Areacode.Substring(0, 9);
                         var vvs = vvSer.GetByDepartType(ViilageVetDepartType.疫病控制员, areacode);
                         if (vvs.Count > 0)
                         {
@@ -317,8 +311,8 @@ namespace KillRangeClient
                     else
                     {
                         var rSer = new RangelandService();
-                        var areacode = identInfo.Areacode.Substring(0, 9);
-                        var rs = rSer.GetByAreaCode(identInfo.Areacode, AnimalType.生猪);
+                        var areacode = area.Areacode.Substring(0, 9);
+                        var rs = rSer.GetByAreaCode(area.Areacode, AnimalType.生猪);
                         if (rs.Count > 0)
                         {
                             foreach (var r in rs)
@@ -408,13 +402,13 @@ namespace KillRangeClient
                 reg.Address = cbAddress.SelectedItem.FullPath + ";" + txtAddressMore.Text.Trim();
                 // killRangeId is set only when the last crumb is a village vet or rangeland.
                 // Otherwise it keeps its prior value.
-                if (((CrumbBarItem)cbAddress.SelectedItem).Tag is VillageVet)
+                if (cbAddress.SelectedItem.Tag is VillageVet)
                 {
-                    reg.killRangeId = ((VillageVet)(((CrumbBarItem)cbAddress.SelectedItem).Tag)).Id;
+                    reg.killRangeId = ((VillageVet)cbAddress.SelectedItem.Tag).Id;
                 }
-                else if (((CrumbBarItem)cbAddress.SelectedItem).Tag is Rangeland)
+                else if (cbAddress.SelectedItem.Tag is Rangeland)
                 {
-                    reg.killRangeId = ((Rangeland)(((CrumbBarItem)cbAddress.SelectedItem).Tag)).Id;
+                    reg.killRangeId = ((Rangeland)cbAddress.SelectedItem.Tag).Id;
                 }
                 reg.Huozhu = txtHuozhu.Text;
                 reg.PhoneH = txtPhoneH.Text;
@@ -509,13 +503,13 @@ namespace KillRangeClient
                 MessageBoxEx.Show("请选择畜种！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
-            var at = (AnimalType)Enum.Parse(typeof(AnimalType), dropAnimalType.SelectedValue.ToString());
+            var animalType = (AnimalType)Enum.Parse(typeof(AnimalType), dropAnimalType.SelectedValue.ToString());
             if (dropVillage.SelectedIndex < 0) { return; }
             var areacode = dropVillage.SelectedValue.ToString();
             dropRange.ValueMember = "Id";
             dropRange.DisplayMember = "Name";
             // Replacing the DataSource drops any earlier range selection.
-            dropRange.DataSource = rangeSer.GetByAreaCode(areacode, at);
+            dropRange.DataSource = rangeSer.GetByAreaCode(areacode, animalType);
         }
 
         private void checkBoxX1_CheckedChanged(object sender, EventArgs e)
@@ -546,8 +540,8 @@ namespace KillRangeClient
 
         private void btnAddEarmark_Click(object sender, EventArgs e)
         {
-            var s = txtEarmarkStart.Text;
-            if (s.Length != 15) 
+            var earmark = txtEarmarkStart.Text;
+            if (earmark.Length != 15) 
             {
                 MessageBoxEx.Show("耳标号位数不对，请检查您的输入");
                 return;
@@ -556,7 +550,7 @@ namespace KillRangeClient
             {
                 // Each tag is exactly 15 characters and ends with ';'. Duplicates are appended as
                 // they are.
-                txtEarmark.Text = txtEarmark.Text = txtEarmark.Text + s + ";";
+                txtEarmark.Text = txtEarmark.Text + earmark + ";";
             }
         }
 
@@ -647,12 +641,12 @@ namespace KillRangeClient
         {
             if (dropTown.SelectedIndex < 0) { return; }
             var areacode = dropTown.SelectedValue.ToString();
-            var s = new BaseDataService();
-            var vil = s.Get2Village(areacode);
+            var baseData = new BaseDataService();
+            var villages = baseData.Get2Village(areacode);
 
             dropVillage.ValueMember = "Areacode";
             dropVillage.DisplayMember = "village";
-            dropVillage.DataSource = vil;
+            dropVillage.DataSource = villages;
             // No village is preselected, so the user must pick one before ranges appear.
             dropVillage.SelectedIndex = -1;
         }
