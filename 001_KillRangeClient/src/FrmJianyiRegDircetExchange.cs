@@ -121,15 +121,15 @@ namespace KillRangeClient
         {
             CrumbBarItem root = new CrumbBarItem();
             cb.Items.Add(root);
-            CrumbBarItem a;
+            CrumbBarItem item;
             var provinceList = basedataSer.Get1Province();
             foreach (var province in provinceList)
             {
-                a = new CrumbBarItem();
-                a.Text = province.Name;
-                a.Name = province.Name;
-                a.Tag = province;
-                root.SubItems.Add(a);
+                item = new CrumbBarItem();
+                item.Text = province.Name;
+                item.Name = province.Name;
+                item.Tag = province;
+                root.SubItems.Add(item);
             }
             cb.SelectedItem = root;
         }
@@ -142,18 +142,18 @@ namespace KillRangeClient
         {
             CrumbBarItem root = new CrumbBarItem();
             cbAddressNew.Items.Add(root);
-            CrumbBarItem a;
+            CrumbBarItem item;
 
             if (PaperTypeStr == "动物B")
             {
                 var countyList = basedataSer.Get2County();
                 foreach (var county in countyList)
                 {
-                    a = new CrumbBarItem();
-                    a.Text = county.Borough;
-                    a.Name = county.Borough;
-                    a.Tag = county;
-                    root.SubItems.Add(a);
+                    item = new CrumbBarItem();
+                    item.Text = county.Borough;
+                    item.Name = county.Borough;
+                    item.Tag = county;
+                    root.SubItems.Add(item);
                 }
             }
             else
@@ -161,11 +161,11 @@ namespace KillRangeClient
                 var provinceList = basedataSer.Get1Province();
                 foreach (var province in provinceList)
                 {
-                    a = new CrumbBarItem();
-                    a.Text = province.Name;
-                    a.Name = province.Name;
-                    a.Tag = province;
-                    root.SubItems.Add(a);
+                    item = new CrumbBarItem();
+                    item.Text = province.Name;
+                    item.Name = province.Name;
+                    item.Tag = province;
+                    root.SubItems.Add(item);
                 }
             }
             cbAddressNew.SelectedItem = root;
@@ -185,17 +185,16 @@ namespace KillRangeClient
             if (tag is Province)
             {
                 Province province = tag as Province;
-                var CityList = basedataSer.Get1City(province.Id);
+                var cityList = basedataSer.Get1City(province.Id);
                 crumbBarItem.SubItems.Clear();
                 // For these four names the counties sit directly under the province and the city
                 // level is skipped. FullPath index 2 then holds a county.
                 if (superCity.Contains(province.Name))
                 {
-                    var city = CityList.First();
+                    var city = cityList.First();
                         var countyList = basedataSer.Get1County(province.Id);
-                        foreach (var countyTag in countyList)
+                        foreach (var county in countyList)
                         {
-                            var county = countyTag;
                             var countyItem = new CrumbBarItem();
                             countyItem.Text = county.Name;
                             countyItem.Name = county.Name;
@@ -206,9 +205,8 @@ namespace KillRangeClient
                 }
                 else
                 {
-                    foreach (var cityTag in CityList)
+                    foreach (var city in cityList)
                     {
-                        var city = cityTag;
                         var cityItem = new CrumbBarItem();
                         cityItem.Text = city.Name;
                         cityItem.Name = city.Name;
@@ -223,9 +221,8 @@ namespace KillRangeClient
                 City city = tag as City;
                 var countyList = basedataSer.Get1County(city.Id);
                 crumbBarItem.SubItems.Clear();
-                foreach (var countyTag in countyList)
+                foreach (var county in countyList)
                 {
-                    var county = countyTag;
                     var countyItem = new CrumbBarItem();
                     countyItem.Text = county.Name;
                     countyItem.Name = county.Name;
@@ -235,18 +232,17 @@ namespace KillRangeClient
             }
             if (tag is Area)
             {
-                Area county = tag as Area;
+                Area area = tag as Area;
 
                 // Assumes Areacode is at least 12 characters long. If the last six are zero, the
                 // item is expanded to towns. If only the last three are zero, it is expanded to
                 // villages. Anything else is treated as a village.
-                if (county.Areacode.Substring(6, 6) == "000000") //区
+                if (area.Areacode.Substring(6, 6) == "000000") //区
                 {
-                    var TownList = basedataSer.Get2Town(county.Areacode);
+                    var townList = basedataSer.Get2Town(area.Areacode);
                     crumbBarItem.SubItems.Clear();
-                    foreach (var townTag in TownList)
+                    foreach (var town in townList)
                     {
-                        var town = townTag;
                         var townItem = new CrumbBarItem();
                         townItem.Text = town.Town;
                         townItem.Name = town.Town;
@@ -254,13 +250,12 @@ namespace KillRangeClient
                         crumbBarItem.SubItems.Add(townItem);
                     }
                 }
-                else if (county.Areacode.Substring(9, 3) == "000") //镇
+                else if (area.Areacode.Substring(9, 3) == "000") //镇
                 {
-                    var villageList = basedataSer.Get2Village(county.Areacode);
+                    var villageList = basedataSer.Get2Village(area.Areacode);
                     crumbBarItem.SubItems.Clear();
-                    foreach (var villageTag in villageList)
+                    foreach (var village in villageList)
                     {
-                        var village = villageTag;
                         var villageItem = new CrumbBarItem();
                         villageItem.Text = village.Village;
                         villageItem.Name = village.Village;
@@ -278,7 +273,7 @@ namespace KillRangeClient
                     {
                         VillageVetService vvSer = new VillageVetService();
                         // Vet points are matched on the first 9 characters of the area code.
-                        String code = county.Areacode.Substring(0, 9);
+                        String code = area.Areacode.Substring(0, 9);
                         var vetList = vvSer.GetByDepartType(ViilageVetDepartType.小村级产地检疫点, code);
                         if (vetList.Count>0)
                         {
@@ -295,8 +290,8 @@ namespace KillRangeClient
                     else
                     {
                         RangelandService rangeSer = new RangelandService();
-                        String code = county.Areacode.Substring(0, 9);
-                        var rangelandList = rangeSer.GetByAreaCode(county.Areacode, AnimalType.牛);
+                        String code = area.Areacode.Substring(0, 9);
+                        var rangelandList = rangeSer.GetByAreaCode(area.Areacode, AnimalType.牛);
                         if (rangelandList.Count>0)
                         {
                             foreach (var rangeland in rangelandList)
@@ -363,12 +358,12 @@ namespace KillRangeClient
 
             if (MessageBoxEx.Show("确认提交？", "提交", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
             {
-                KillRangeService.T_OldExamineEntity eEntity = new KillRangeService.T_OldExamineEntity();
+                KillRangeService.T_OldExamineEntity oldEntity = new KillRangeService.T_OldExamineEntity();
                 KillRangeService.T_OldExamineEntity oldSheet = localData.GetExOldPaper(txtExcamineCode.Text.Trim());
                 if (oldSheet != null)
                 {
-                    var oldnewList = localData.GetExNewPapers(oldSheet.ExamineCode);
-                    int sum = oldnewList.Sum(s => s.Counts);
+                    var newPapers = localData.GetExNewPapers(oldSheet.ExamineCode);
+                    int sum = newPapers.Sum(s => s.Counts);
                     // Example: the old certificate has 100, earlier new certificates total 60, and
                     // this one asks for 50. 110 is over 100, so the save is refused. An old
                     // certificate not yet stored skips this check. An empty list sums to 0.
@@ -379,47 +374,47 @@ namespace KillRangeClient
                     }
                 }
 
-                eEntity.Counts = txtApplyAmount.Value;
-                eEntity.AnimalType = (int)Enum.Parse(typeof(AnimalType), dropAnimalType.SelectedValue.ToString());
-                eEntity.Tel = txtPhoneH.Text.Trim();
-                eEntity.ExamineCode = txtExcamineCode.Text.Trim();
-                eEntity.ShuLiangDanWei = dropUnit.SelectedItem.ToString();
-                eEntity.YongTu = (int)(CDJY_Usefor)Enum.Parse(typeof(CDJY_Usefor), dropUsefor.SelectedValue.ToString());
+                oldEntity.Counts = txtApplyAmount.Value;
+                oldEntity.AnimalType = (int)Enum.Parse(typeof(AnimalType), dropAnimalType.SelectedValue.ToString());
+                oldEntity.Tel = txtPhoneH.Text.Trim();
+                oldEntity.ExamineCode = txtExcamineCode.Text.Trim();
+                oldEntity.ShuLiangDanWei = dropUnit.SelectedItem.ToString();
+                oldEntity.YongTu = (int)(CDJY_Usefor)Enum.Parse(typeof(CDJY_Usefor), dropUsefor.SelectedValue.ToString());
                 // InitCounts keeps the amount the old certificate was first recorded with.
-                eEntity.InitCounts = eEntity.Counts;
+                oldEntity.InitCounts = oldEntity.Counts;
                 // FullPath is joined with the bar's PathSeparator ";". Index 0 is the unnamed
                 // root, then province, city and county. Levels that were not chosen leave their
                 // field unset.
                 string[] start = cbAddressStart.SelectedItem.FullPath.Split(';');
-                if (start.Length > 1) eEntity.qiyunsheng = start[1];
-                if (start.Length > 2) eEntity.qiyunshi = start[2];
-                if (start.Length > 3) eEntity.qiyunqu = start[3];
-                eEntity.qiyunzhen = txtAddressStartMore.Text.Trim();
+                if (start.Length > 1) oldEntity.qiyunsheng = start[1];
+                if (start.Length > 2) oldEntity.qiyunshi = start[2];
+                if (start.Length > 3) oldEntity.qiyunqu = start[3];
+                oldEntity.qiyunzhen = txtAddressStartMore.Text.Trim();
                 string[] end = cbAddress.SelectedItem.FullPath.Split(';');
-                if (end.Length > 1) eEntity.daodasheng = end[1];
-                if (end.Length > 2) eEntity.daodashi = end[2];
-                if (end.Length > 3) eEntity.daodaqu = end[3];
-                eEntity.daodazhen = txtAddressMore.Text.Trim();
-                eEntity.HuoZhu = txtHuozhu.Text;
-                eEntity.I_Department_ID = CurrentUser.DepartId;
-                eEntity.T_CreateTime = DateTime.Now;
-                eEntity.T_UpdateTime = DateTime.Now;
+                if (end.Length > 1) oldEntity.daodasheng = end[1];
+                if (end.Length > 2) oldEntity.daodashi = end[2];
+                if (end.Length > 3) oldEntity.daodaqu = end[3];
+                oldEntity.daodazhen = txtAddressMore.Text.Trim();
+                oldEntity.HuoZhu = txtHuozhu.Text;
+                oldEntity.I_Department_ID = CurrentUser.DepartId;
+                oldEntity.T_CreateTime = DateTime.Now;
+                oldEntity.T_UpdateTime = DateTime.Now;
 
                 // Ear tags are stored only on the new certificate, so the old record gets an empty
                 // list.
-                eEntity.ExchangeNewExamineJionPlanar = new KillRangeService.T_ExchangeNewExamineJionPlanarEntity[0];
+                oldEntity.ExchangeNewExamineJionPlanar = new KillRangeService.T_ExchangeNewExamineJionPlanarEntity[0];
 
                 KillRangeService.T_ExchangeNewExamineEntity reg = new KillRangeService.T_ExchangeNewExamineEntity();
 
 
                 reg.Counts = txtApplyAmountNew.Value;
-                reg.AnimalType = eEntity.AnimalType;
+                reg.AnimalType = oldEntity.AnimalType;
                 reg.ICodeType = (int)PaperTypeInt;
                 reg.CodeType = PaperTypeStr;
                 reg.HuoZhu = txtHuozhuNew.Text.Trim();
                 reg.Tel = txtPhoneHNew.Text.Trim();
                 reg.ExamineCode = txtExcamineCodeNew.Text;
-                reg.OldExamineCode = eEntity.ExamineCode;
+                reg.OldExamineCode = oldEntity.ExamineCode;
                 reg.JiRiDaoDa = txtArriveDaysNew.Value;
                 // The identification code is the same as the new certificate number.
                 reg.IdentificationCode = reg.ExamineCode;
@@ -471,7 +466,7 @@ namespace KillRangeClient
                 for (int i = 0; i < earmarks.Length; i++)
                 {
                     var jionplanar = new KillRangeService.T_ExchangeNewExamineJionPlanarEntity();
-                    jionplanar.OldExamineCode = eEntity.ExamineCode;
+                    jionplanar.OldExamineCode = oldEntity.ExamineCode;
                     jionplanar.Planar = earmarks[i];
                     jionplanars[i] = jionplanar;
                 }
@@ -482,7 +477,7 @@ namespace KillRangeClient
                 try
                 {
                     localData.SaveSellQuarExchangeNew(reg);
-                    localData.SaveSellQuarExchangeOld(eEntity);
+                    localData.SaveSellQuarExchangeOld(oldEntity);
 
                     using (PigClientEntities context = new PigClientEntities())
                     {
@@ -588,7 +583,7 @@ namespace KillRangeClient
                 MessageBoxEx.Show("耳标号位数不对，请检查您的输入");
                 return;
             }
-            txtEarmarkNew.Text = txtEarmarkNew.Text = txtEarmarkNew.Text + earmark + ";";
+            txtEarmarkNew.Text = txtEarmarkNew.Text + earmark + ";";
         }
 
         /// <summary>
@@ -598,11 +593,11 @@ namespace KillRangeClient
         /// </summary>
         private void txtExcamineCode_TextChanged(object sender, EventArgs e)
         {
-            String id = txtExcamineCode.Text.Trim();
-            if (id.Length == 10)
+            String code = txtExcamineCode.Text.Trim();
+            if (code.Length == 10)
             {
                 LocalData local = new LocalData();
-                var oldSheet = local.GetExOldPaper(id);
+                var oldSheet = local.GetExOldPaper(code);
 
                 if (oldSheet == null)
                 {
