@@ -38,10 +38,10 @@ namespace KillRangeClient
             try
             {
                 Service.PaperStockService paperService = new Service.PaperStockService(Range.UserId);
-                int num;
-                string quarNO = paperService.GetMyPaper(out num);
+                int unusedCount;
+                string quarNO = paperService.GetMyPaper(out unusedCount);
                 // No number left: a new batch is fetched from the service and its first number used.
-                if (num < 1) quarNO = localData.UpdatePaper(paperService);
+                if (unusedCount < 1) quarNO = localData.UpdatePaper(paperService);
                 // The box belongs to the UI thread.
                 this.txtQuarNO.Invoke(new Action(() => this.txtQuarNO.Text = quarNO));
             }
@@ -94,7 +94,7 @@ namespace KillRangeClient
         /// onto the page and decides whether another page follows, so every print job produces
         /// exactly two pages.
         /// </summary>
-        string _amount = "一";
+        string _copy = "一";
         /// <summary>
         /// 打印页面
         /// </summary>
@@ -105,16 +105,14 @@ namespace KillRangeClient
             Graphics g = e.Graphics;
 
             Brush brush = new SolidBrush(Color.Black);//填充颜色
-            Font font1 = new Font("宋体", 14f);
-            ViewPorkBuyer pk = null;
+            ViewPorkBuyer buyer = null;
             // First() requires the selected id to exist in Buyers. It does, because dropBuyer is
             // bound to that array.
-            if (this.dropBuyer.SelectedValue != null) pk = this.Buyers.Where(s => s.Id == (int)this.dropBuyer.SelectedValue).First();
+            if (this.dropBuyer.SelectedValue != null) buyer = this.Buyers.Where(s => s.Id == (int)this.dropBuyer.SelectedValue).First();
 
-            int totalweight = 0;
             // The value is truncated to a whole number, so 12.7 prints as 12. buttonX1_Click has
             // already parsed this text before printing starts.
-            totalweight = (int)decimal.Parse(this.txtAmount.Text.Trim());
+            int totalweight = (int)decimal.Parse(this.txtAmount.Text.Trim());
             Tool tool = new Tool();
 
 
@@ -133,11 +131,11 @@ namespace KillRangeClient
             // The 10-digit certificate number is padded to 12 characters with trailing zeros
             // before drawing the barcode. For example "1234567890" is drawn from "123456789000".
             BarCodeEAN13.wctrl_BarCode.Paint_EAN13(this.txtQuarNO.Text.PadRight(12, '0'), g, rect1);
-            using (Font f14 = new Font("微软雅黑", 14f)) g.DrawString(txtQuarNO.Text, f14, brush, new PointF(580f, (float)diff + 15));
+            using (Font f14 = new Font("微软雅黑", 14f)) g.DrawString(txtQuarNO.Text, f14, brush, new PointF(580f, diff + 15f));
 
             g.DrawString(this.dropBuyer.Text, f, brush,
                 new PointF(220f, 72f + diff));
-            if (pk != null) g.DrawString(pk.Phone, f, brush, new PointF(530f, (float)72 + diff));
+            if (buyer != null) g.DrawString(buyer.Phone, f, brush, new PointF(530f, 72f + diff));
             g.DrawString(this.dropProductType2.Text, f, brush,
                 new PointF(220f, 120f + diff));
             g.DrawString(tool.GetChineseString2(totalweight) + this.dropUnit.SelectedItem.ToString(), f, brush,
@@ -197,29 +195,29 @@ namespace KillRangeClient
             if (day >= 30) daystr += "三十";
             else if (day >= 20) daystr += "二十";
             else if (day >= 10) daystr += "十";
-            int temp = day % 10;
-            if (temp > 0) daystr += tool.NumberReplaceChinese(temp.ToString());
+            int units = day % 10;
+            if (units > 0) daystr += tool.NumberReplaceChinese(units.ToString());
             daystr += "日";
 
             g.DrawString(this.Range.GovDoctor, f, brush, new PointF(540f, 493f + diff));
             // Inside the format string, "年" is a literal. MMM gives the month name in the current
             // culture.
             g.DrawString((year + DateTime.Now.ToString("年MMM") + daystr), f, brush, new PointF(500f, 553f + diff));
-            g.DrawString(_amount, f, brush, new PointF(763f, 224f + diff));
+            g.DrawString(_copy, f, brush, new PointF(763f, 224f + diff));
             g.DrawString(txtRemark.Text, f, brush, new PointF(220f, 843f + diff));
             using (Font f10 = new Font("宋体", 10f)) g.DrawString(txtDepartPhone.Text, f10, brush, new PointF(262f, 929f + diff));
-            brush.Dispose(); font1.Dispose(); f.Dispose(); pen1.Dispose();
+            brush.Dispose(); f.Dispose(); pen1.Dispose();
 
             // The first page asks for one more page and switches to the second copy. The second
             // page resets to "一", so the next print job starts from the first copy again.
-            if (_amount == "一")
+            if (_copy == "一")
             {
                 e.HasMorePages = true;
-                _amount = "二";
+                _copy = "二";
             }
             else
             {
-                _amount = "一";
+                _copy = "一";
             }
         }
 
@@ -287,12 +285,12 @@ namespace KillRangeClient
             }
             // Picks the printer's paper size named "A4". If the printer lists none, its default
             // paper size stays in use.
-            var s = printDocument.PrinterSettings.PaperSizes;
-            foreach (PaperSize ss in s)
+            var paperSizes = printDocument.PrinterSettings.PaperSizes;
+            foreach (PaperSize paperSize in paperSizes)
             {
-                if (ss.PaperName == "A4")
+                if (paperSize.PaperName == "A4")
                 {
-                    printDocument.DefaultPageSettings.PaperSize = ss;
+                    printDocument.DefaultPageSettings.PaperSize = paperSize;
                     break;
                 }
             }
@@ -318,47 +316,47 @@ namespace KillRangeClient
                     // edited in place.
                     if (OldQuar == null)
                     {
-                        KillQuarSaveInfo k = new KillQuarSaveInfo();
-                        k.Destination = this.dropTarget.Text;
-                        k.CarNO = this.txtCarNO.Text;
-                        k.ChengyunRen = this.txtChengyunren.Text;
-                        k.ChengyunRenContract = txtChengyunrenContract.Text;
-                        k.DaysArrive = this.dropArriveDays.Text;
-                        k.DepartId = this.Range.DepartId;
-                        k.MakeQuarDate = dateMakePaperDay.Value; ;
-                        k.PorkBuyer = this.dropBuyer.Text;
-                        k.PaperType = "产品A";
-                        k.ProductType = this.dropProductType2.Text;
-                        k.QuarNO = this.txtQuarNO.Text.Trim();
-                        k.TransportMode = (int)(TransportMode)Enum.Parse(typeof(TransportMode), dropTransportType.SelectedValue.ToString());
-                        k.UserId = Range.UserId;
-                        k.IsA = true;
-                        k.Remark = this.txtRemark.Text.Trim();
-                        k.DepartPhone = this.txtDepartPhone.Text;
+                        KillQuarSaveInfo newQuar = new KillQuarSaveInfo();
+                        newQuar.Destination = this.dropTarget.Text;
+                        newQuar.CarNO = this.txtCarNO.Text;
+                        newQuar.ChengyunRen = this.txtChengyunren.Text;
+                        newQuar.ChengyunRenContract = txtChengyunrenContract.Text;
+                        newQuar.DaysArrive = this.dropArriveDays.Text;
+                        newQuar.DepartId = this.Range.DepartId;
+                        newQuar.MakeQuarDate = dateMakePaperDay.Value;
+                        newQuar.PorkBuyer = this.dropBuyer.Text;
+                        newQuar.PaperType = "产品A";
+                        newQuar.ProductType = this.dropProductType2.Text;
+                        newQuar.QuarNO = this.txtQuarNO.Text.Trim();
+                        newQuar.TransportMode = (int)(TransportMode)Enum.Parse(typeof(TransportMode), dropTransportType.SelectedValue.ToString());
+                        newQuar.UserId = Range.UserId;
+                        newQuar.IsA = true;
+                        newQuar.Remark = this.txtRemark.Text.Trim();
+                        newQuar.DepartPhone = this.txtDepartPhone.Text;
                         // The amount is truncated to an int, so 12.7 is stored as 12. TotalAmount
                         // is always 0 for this certificate type.
-                        k.TotalWeight = (int)(amount);
-                        k.TotalAmount = 0;
-                        k.OtherProductType = (int)dropProductType2.SelectedValue;
+                        newQuar.TotalWeight = (int)(amount);
+                        newQuar.TotalAmount = 0;
+                        newQuar.OtherProductType = (int)dropProductType2.SelectedValue;
                         // -1 is the entry added by dropProudctType_SelectedIndexChanged for the
                         // parent type itself, and it is stored as 0.
-                        if (k.OtherProductType == -1)
-                            k.OtherProductType = 0;
+                        if (newQuar.OtherProductType == -1)
+                            newQuar.OtherProductType = 0;
                         //保存出证数据
-                        localData.SaveKillInfo(k);
+                        localData.SaveKillInfo(newQuar);
                         //证号自动加一
-                        long tempQuarno = long.Parse(this.txtQuarNO.Text);
-                        tempQuarno++;
+                        long nextQuarNO = long.Parse(this.txtQuarNO.Text);
+                        nextQuarNO++;
 
                         // The next number to issue is kept on Range after the local record is
                         // written.
-                        Range.LastQuarNOA = tempQuarno.ToString();
+                        Range.LastQuarNOA = nextQuarNO.ToString();
                         //保存证号到服务器数据库
-                        Service.PaperStockService ser = new Service.PaperStockService(Range.UserId);
-                        Service.KillRangeEntities en = new Service.KillRangeEntities();
+                        Service.PaperStockService paperService = new Service.PaperStockService(Range.UserId);
+                        Service.KillRangeEntities db = new Service.KillRangeEntities();
                         // The number is marked used only after the record has been saved locally.
-                        ser.UseOne(k.QuarNO, en);
-                        en.SaveChanges();
+                        paperService.UseOne(newQuar.QuarNO, db);
+                        db.SaveChanges();
                         MessageBoxEx.Show("开证信息保存成功，请在联网状态下上传!");
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -374,7 +372,7 @@ namespace KillRangeClient
                         OldQuar.ChengyunRenContract = txtChengyunrenContract.Text;
                         OldQuar.DaysArrive = this.dropArriveDays.Text;
                         OldQuar.DepartId = this.Range.DepartId;
-                        OldQuar.MakeQuarDate = dateMakePaperDay.Value; ;
+                        OldQuar.MakeQuarDate = dateMakePaperDay.Value;
                         OldQuar.PorkBuyer = this.dropBuyer.Text;
                         OldQuar.PaperType = "产品A";
                         OldQuar.ProductType = this.dropProductType2.Text;
@@ -399,7 +397,7 @@ namespace KillRangeClient
 
         private void superGridControl1_CellValueChanged(object sender, DevComponents.DotNetBar.SuperGrid.GridCellValueChangedEventArgs e)
         {
-            var r = (ViewKillrangeApply)((DevComponents.DotNetBar.SuperGrid.GridElement)(e.GridCell.GridRow)).Tag;
+            var apply = (ViewKillrangeApply)e.GridCell.GridRow.Tag;
             try
             {
 
@@ -407,15 +405,14 @@ namespace KillRangeClient
                 // count × 100, so 3 gives 300. Non-numeric input ends in the catch.
                 if (e.GridCell.ColumnIndex == 3)
                 {
-                    var newnum = Convert.ToDecimal(e.NewValue.ToString());
-                    if (newnum > r.Amount)
+                    var count = Convert.ToDecimal(e.NewValue.ToString());
+                    if (count > apply.Amount)
                     {
                         MessageBoxEx.Show("出证数不能大于准宰数!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         e.GridCell.Value = "";
                         return;
                     }
-                    decimal weight = 0;
-                    weight = newnum * 100;
+                    decimal weight = count * 100;
                     e.GridCell.GridRow.Cells[5].Value = weight.ToString();
                 }
 
@@ -442,9 +439,9 @@ namespace KillRangeClient
                 // Lists the children of the selected top-level type. It then prepends an entry
                 // with Id -1, named from AnimalProductType, so the parent type itself can be
                 // chosen.
-                var n = this.Protypes.Where(s => s.ParentId == (int)dropProudctType.SelectedValue).ToList();
-                n.Insert(0, new ProType { Id = -1, Name = ((AnimalProductType)dropProudctType.SelectedValue).ToString() });
-                dropProductType2.DataSource = n;
+                var childTypes = this.Protypes.Where(s => s.ParentId == (int)dropProudctType.SelectedValue).ToList();
+                childTypes.Insert(0, new ProType { Id = -1, Name = ((AnimalProductType)dropProudctType.SelectedValue).ToString() });
+                dropProductType2.DataSource = childTypes;
                 // Clearing the selection forces a fresh choice. buttonX1_Click rejects
                 // SelectedIndex < 0.
                 dropProductType2.SelectedIndex = -1;
