@@ -26,7 +26,7 @@ namespace KillRangeClient
         /// Copy number drawn on each page. It also carries state between PrintPage calls, which is
         /// what makes a job produce exactly two pages.
         /// </summary>
-        private string _amount = "一";
+        private string _copy = "一";
         private int printCount = 0;
 
         public FrmPaperExchangeOtherA()
@@ -39,8 +39,8 @@ namespace KillRangeClient
         {
             try
             {
-                PaperStockService ss = new PaperStockService(Range.UserId);
-                string quarNO = ss.GetMyPaper();
+                PaperStockService paperService = new PaperStockService(Range.UserId);
+                string quarNO = paperService.GetMyPaper();
                 // The box belongs to the UI thread.
                 txtQuarNONew.Invoke(new Action(() => txtQuarNONew.Text = quarNO));
             }
@@ -92,68 +92,65 @@ namespace KillRangeClient
         private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            Brush bh = new SolidBrush(Color.Black);
-            Font f = new Font("宋体", 14);
-            int total = 0;
-            int cc = 0;
+            Brush brush = new SolidBrush(Color.Black);
             // Runs only after buttonX1_Click has parsed txtAmountNew as a positive int, so the
             // cast drops nothing.
-            total = (int)decimal.Parse(txtAmountNew.Text.Trim());
-            Tool t = new Tool();
+            int total = (int)decimal.Parse(txtAmountNew.Text.Trim());
+            Tool tool = new Tool();
             Font f12 = new Font("宋体", 12);
             Font f14 = new Font("微软雅黑", 14);
             Font f10 = new Font("宋体", 10);
 
             // Vertical offset added to every y position on the template. Changing it moves all
-            // printed fields together; the barcode sits at blank - 50 = 52.
-            int blank = 102;
-            using (Bitmap b = new Bitmap("PaperTemplate/ProductA.tif")) g.DrawImage(b, new Point(0, 0));
+            // printed fields together; the barcode sits at offsetY - 50 = 52.
+            int offsetY = 102;
+            using (Bitmap template = new Bitmap("PaperTemplate/ProductA.tif")) g.DrawImage(template, new Point(0, 0));
 
-            Rectangle rect = new Rectangle(new Point(680, blank - 50), new Size(100, 40));
+            Rectangle rect = new Rectangle(new Point(680, offsetY - 50), new Size(100, 40));
             // The barcode text is right-padded with zeros to 12 characters. For example,
             // "1234567890" becomes "123456789000".
             BarCodeEAN13.wctrl_BarCode.Paint_EAN13(txtQuarNONew.Text.PadRight(12, '0'), g, rect);
-            g.DrawString(txtQuarNONew.Text, f14, bh,new PointF(580, blank + 15));
+            g.DrawString(txtQuarNONew.Text, f14, brush,new PointF(580, offsetY + 15));
             //货主
-            g.DrawString(txtBuyerNew.Text, f12, bh, new PointF(220, 72 + blank));
-            g.DrawString(txtBuyerPhoneNew.Text, f12, bh, new PointF(530, 72 + blank));
+            g.DrawString(txtBuyerNew.Text, f12, brush, new PointF(220, 72 + offsetY));
+            g.DrawString(txtBuyerPhoneNew.Text, f12, brush, new PointF(530, 72 + offsetY));
             //产品名称
-            g.DrawString(dropProductType2.Text.ToString(), f12, bh, new PointF(220, 120 + blank));
+            g.DrawString(dropProductType2.Text, f12, brush, new PointF(220, 120 + offsetY));
             //数量及单位
-            g.DrawString(t.GetChineseString2(total) + dropUnitNew.SelectedItem.ToString(), f12, bh, new PointF(530, 120 + blank));
+            g.DrawString(tool.GetChineseString2(total) + dropUnitNew.SelectedItem.ToString(), f12, brush, new PointF(530, 120 + offsetY));
             //生产单位
-            g.DrawString(txtAddressAndDepartNew.Text.Trim(), f12, bh, new PointF(220, 168 + blank));
+            g.DrawString(txtAddressAndDepartNew.Text.Trim(), f12, brush, new PointF(220, 168 + offsetY));
             //目的地
-            g.DrawString(txtTargetNew.Text, f12, bh, new PointF(220, 216 + blank));
+            g.DrawString(txtTargetNew.Text, f12, brush, new PointF(220, 216 + offsetY));
             //承运人
-            g.DrawString(txtChengyunrenNew.Text, f12, bh, new PointF(220, 264 + blank));
-            g.DrawString(txtChengyunrenContractNew.Text, f12, bh, new PointF(530, 264 + blank));
+            g.DrawString(txtChengyunrenNew.Text, f12, brush, new PointF(220, 264 + offsetY));
+            g.DrawString(txtChengyunrenContractNew.Text, f12, brush, new PointF(530, 264 + offsetY));
             //运载方式
-            Pen p = new Pen(Color.Black); Size size = new Size(12, 12); var rect1 = new Rectangle(new Point(219, 315 + blank), size);
-            Rectangle rect2 = new Rectangle(new Point(273, 315 + blank), size); Rectangle rect3 = new Rectangle(new Point(330, 315 + blank), size);
-            Rectangle rect4 = new Rectangle(new Point(385, 315 + blank), size);
-            g.DrawRectangle(p, rect1); g.DrawRectangle(p, rect2); g.DrawRectangle(p, rect3); g.DrawRectangle(p, rect4);
+            Pen pen = new Pen(Color.Black); Size size = new Size(12, 12); var rect1 = new Rectangle(new Point(219, 315 + offsetY), size);
+            Rectangle rect2 = new Rectangle(new Point(273, 315 + offsetY), size); Rectangle rect3 = new Rectangle(new Point(330, 315 + offsetY), size);
+            Rectangle rect4 = new Rectangle(new Point(385, 315 + offsetY), size);
+            g.DrawRectangle(pen, rect1); g.DrawRectangle(pen, rect2); g.DrawRectangle(pen, rect3); g.DrawRectangle(pen, rect4);
             // The list items come from Enum.GetNames, so SelectedValue is the enum name and parses
             // back directly. Any mode other than these four leaves all boxes empty.
             switch ((TransportMode)Enum.Parse(typeof(TransportMode), dropTransportTypeNew.SelectedValue.ToString()))
             {
                 case TransportMode.公路:
-                    g.FillRectangle(bh, rect1); break;
-                case TransportMode.水路: g.FillRectangle(bh, rect2); break;
-                case TransportMode.铁路: g.FillRectangle(bh, rect3); break;
-                case TransportMode.空运: g.FillRectangle(bh, rect4); break;
+                    g.FillRectangle(brush, rect1); break;
+                case TransportMode.水路: g.FillRectangle(brush, rect2); break;
+                case TransportMode.铁路: g.FillRectangle(brush, rect3); break;
+                case TransportMode.空运: g.FillRectangle(brush, rect4); break;
             }
 
             //牌号
-            g.DrawString(txtCarNONew.Text, f12, bh, new PointF(220, 363 + blank));
+            g.DrawString(txtCarNONew.Text, f12, brush, new PointF(220, 363 + offsetY));
             //到达天数
-            g.DrawString(dropArriveDaysNew.SelectedItem.ToString(), f12, bh, new PointF(323, 420 + blank));
+            g.DrawString(dropArriveDaysNew.SelectedItem.ToString(), f12, brush, new PointF(323, 420 + offsetY));
             //日期
             string year = string.Empty;
             // The year is written digit by digit, not as a spoken number.
             foreach (var c in DateTime.Now.Year.ToString())
             {
-                year += t.NumberReplaceChinese(c.ToString());
+                year += tool.NumberReplaceChinese(c.ToString());
             }
             int day = DateTime.Now.Day;
             string sday = string.Empty;
@@ -163,29 +160,29 @@ namespace KillRangeClient
             if (day >= 30) sday += "三十";
             else if (day >= 20) sday += "二十";
             else if (day >= 10) sday += "十";
-            cc = day % 10;
-            if (cc > 0) sday += t.NumberReplaceChinese(cc.ToString());
+            int units = day % 10;
+            if (units > 0) sday += tool.NumberReplaceChinese(units.ToString());
             sday += "日";
 
-            g.DrawString(Range.UserName, f12, bh, new PointF(540, 493 + blank));
+            g.DrawString(Range.UserName, f12, brush, new PointF(540, 493 + offsetY));
             // "MMM" takes the month text from the current culture.
-            g.DrawString(year + DateTime.Now.ToString("年MMM") + sday, f12, bh, new PointF(500, 553 + blank));
-            g.DrawString(_amount, f12, bh, new PointF(763, 224 + blank));//检疫份数
+            g.DrawString(year + DateTime.Now.ToString("年MMM") + sday, f12, brush, new PointF(500, 553 + offsetY));
+            g.DrawString(_copy, f12, brush, new PointF(763, 224 + offsetY));//检疫份数
 
-            g.DrawString(txtRemarkNew.Text, f12, bh, new PointF(220, 843 + blank));
+            g.DrawString(txtRemarkNew.Text, f12, brush, new PointF(220, 843 + offsetY));
             //联系电话
-            g.DrawString(txtDepartPhoneNew.Text, f10, bh, new PointF(262, 929 + blank));
-            bh.Dispose(); f.Dispose(); f12.Dispose(); f14.Dispose(); f10.Dispose(); p.Dispose();
+            g.DrawString(txtDepartPhoneNew.Text, f10, brush, new PointF(262, 929 + offsetY));
+            brush.Dispose(); f12.Dispose(); f14.Dispose(); f10.Dispose(); pen.Dispose();
             // Two copies per print job: the first page prints "一" and asks for another page, the
             // second prints "二" and resets the text, so the next job starts again at copy one.
-            if (_amount == "一")
+            if (_copy == "一")
             {
                 e.HasMorePages = true;
-                _amount = "二";
+                _copy = "二";
             }
             else
             {
-                _amount = "一";
+                _copy = "一";
             }
         }
 
@@ -269,16 +266,16 @@ namespace KillRangeClient
             if (oldPaper != null)
             {
                 var newPapers = localData.GetPtNewPapers(oldPaper.QuarNO);
-                var oldAmount = newPapers.Sum(s => s.TotalWeight);
-                if (oldAmount + totalNew > oldPaper.TotalWeight)
+                var exchangedAmount = newPapers.Sum(s => s.TotalWeight);
+                if (exchangedAmount + totalNew > oldPaper.TotalWeight)
                 {
-                    MessageBoxEx.Show("所有新证数量（" + (oldAmount + totalNew).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBoxEx.Show("所有新证数量（" + (exchangedAmount + totalNew).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
             // Uses A4 if the printer offers it; otherwise the printer's default paper stays.
-            System.Drawing.Printing.PrinterSettings.PaperSizeCollection pkc = printDocument.PrinterSettings.PaperSizes;
-            foreach (PaperSize paperSize in pkc)
+            System.Drawing.Printing.PrinterSettings.PaperSizeCollection paperSizes = printDocument.PrinterSettings.PaperSizes;
+            foreach (PaperSize paperSize in paperSizes)
             {
                 if (paperSize.PaperName == "A4")
                 {
@@ -286,9 +283,9 @@ namespace KillRangeClient
                     break;
                 }
             }
-            PrintDialog pd = new PrintDialog();
-            pd.Document = printDocument;
-            if (DialogResult.OK == pd.ShowDialog())
+            PrintDialog printDialog = new PrintDialog();
+            printDialog.Document = printDocument;
+            if (DialogResult.OK == printDialog.ShowDialog())
             {
                 try
                 {
@@ -345,7 +342,7 @@ namespace KillRangeClient
                     infoNew.CarNO = txtCarNONew.Text.Trim();
                     infoNew.ChengyunRen = txtChengyunrenNew.Text;
                     infoNew.ChengyunRenContract = txtChengyunrenContractNew.Text;
-                    infoNew.DaysArrive = dropArriveDaysNew.Text.ToString();
+                    infoNew.DaysArrive = dropArriveDaysNew.Text;
                     infoNew.DepartId = Range.DepartId;
                     infoNew.MakeQuarDate = dateMakePaperDayNew.Value;
                     infoNew.PorkBuyer = txtBuyerNew.Text;
@@ -365,10 +362,10 @@ namespace KillRangeClient
                     infoNew.QuarDate = dateMakePaperDayNew.Value;
                     localData.SaveExchangeNewInfo(infoNew);
                     //标记证书号已使用
-                    PaperStockService ss = new PaperStockService(Range.UserId);
+                    PaperStockService paperService = new PaperStockService(Range.UserId);
                     using (var db = new PigClientEntities())
                     {
-                        ss.UseOne(infoNew.QuarNO, db);
+                        paperService.UseOne(infoNew.QuarNO, db);
                         db.SaveChanges();
                     }
                     DevComponents.DotNetBar.MessageBoxEx.Show("换证信息保存成功，请在联网状态下上传!");
@@ -380,19 +377,19 @@ namespace KillRangeClient
 
         private void superGridControl1_CellValueChanged(object sender, DevComponents.DotNetBar.SuperGrid.GridCellValueChangedEventArgs e)
         {
-            KillRangeService.ViewKillrangeApply b = (KillRangeService.ViewKillrangeApply)e.GridCell.GridRow.Tag;
+            KillRangeService.ViewKillrangeApply apply = (KillRangeService.ViewKillrangeApply)e.GridCell.GridRow.Tag;
             try
             {
                 if (e.GridCell.ColumnIndex == 3)
                 {
-                    decimal v = Convert.ToDecimal(e.NewValue.ToString());
-                    if (v > b.Amount)
+                    decimal count = Convert.ToDecimal(e.NewValue.ToString());
+                    if (count > apply.Amount)
                     {
                         MessageBoxEx.Show("出证数不能大于准宰数!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         e.GridCell.Value = "";
                         return;
                     }
-                    e.GridCell.GridRow.Cells[5].Value = (v * 100).ToString();
+                    e.GridCell.GridRow.Cells[5].Value = (count * 100).ToString();
 
                 }
             }
@@ -414,11 +411,11 @@ namespace KillRangeClient
         {
             if (dropProudctType.SelectedIndex > -1)
             {
-                List<ProType> protypes = Protypes.Where(s => s.ParentId == (int)dropProudctType.SelectedValue).ToList();
+                List<ProType> childTypes = Protypes.Where(s => s.ParentId == (int)dropProudctType.SelectedValue).ToList();
                 // The first entry lets the parent category be chosen as the product. It is named
                 // from AnimalProductType by the parent id and tagged with Id -1.
-                protypes.Insert(0, new ProType() { Id = -1, Name = ((AnimalProductType)((int)dropProudctType.SelectedValue)).ToString() });
-                dropProductType2.DataSource = protypes;
+                childTypes.Insert(0, new ProType() { Id = -1, Name = ((AnimalProductType)((int)dropProudctType.SelectedValue)).ToString() });
+                dropProductType2.DataSource = childTypes;
                 // Leaves no subtype selected so the user must choose one. buttonX1_Click rejects a
                 // SelectedIndex below zero.
                 dropProductType2.SelectedIndex = -1;
@@ -429,12 +426,12 @@ namespace KillRangeClient
         {
             // A full 10-character number prefills the new remark and looks for a locally saved old
             // certificate.
-            var qNo = txtQuarNO.Text.Trim();
-            if (qNo.Length == 10)
+            var quarNO = txtQuarNO.Text.Trim();
+            if (quarNO.Length == 10)
             {
-                txtRemarkNew.Text = "根据原证NO." + qNo + "的检疫结果，予以换证";
+                txtRemarkNew.Text = "根据原证NO." + quarNO + "的检疫结果，予以换证";
                 LocalData localData = new LocalData();
-                var oldPaper = localData.GetPtOldPaper(qNo);
+                var oldPaper = localData.GetPtOldPaper(quarNO);
                 if (oldPaper == null)
                 {
                     // Without a local record, the old quantity must be typed in.
