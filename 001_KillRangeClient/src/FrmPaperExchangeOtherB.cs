@@ -121,16 +121,15 @@ namespace KillRangeClient
             Font fSmalltitle = new Font("宋体", 12);
             Tool tool = new Tool();
             //检验数量
-            decimal amount = 0;
 
             // The value is parsed as decimal and truncated toward zero, so "12.7" prints as 12.
             // The click handler has already required txtWeightNew to parse as a positive int.
-            amount = (decimal)(int)decimal.Parse(txtWeightNew.Text.Trim());
+            decimal amount = (int)decimal.Parse(txtWeightNew.Text.Trim());
             DateTime date = DateTime.Now;
-            string strYear2 = date.Year.ToString();
+            string yearDigits = date.Year.ToString();
             // Each of the four year digits is converted on its own with no place words, so a year
             // gives four numeral characters.
-            string strYear = tool.NumberReplaceChinese(strYear2[0].ToString()) + tool.NumberReplaceChinese(strYear2[1].ToString()) + tool.NumberReplaceChinese(strYear2[2].ToString()) + tool.NumberReplaceChinese(strYear2[3].ToString());
+            string strYear = tool.NumberReplaceChinese(yearDigits[0].ToString()) + tool.NumberReplaceChinese(yearDigits[1].ToString()) + tool.NumberReplaceChinese(yearDigits[2].ToString()) + tool.NumberReplaceChinese(yearDigits[3].ToString());
             string strMonth = "";
             // The month is built units first, then prefixed with "十" when it is 10 or more: 3
             // gives the numeral 3, 10 gives just "十", and 12 gives "十" plus 2.
@@ -160,8 +159,6 @@ namespace KillRangeClient
 
             #region 线的算法
             int Y1 = 97;
-            //小字体
-            Font drawFontSmall = new Font("宋体", 10);
             Font drawFont = new Font("宋体", 12);
             Font drawFontBig = new Font("微软雅黑", 14);
             // The template is drawn once at the page origin, and both copies' text is drawn over
@@ -183,70 +180,63 @@ namespace KillRangeClient
                 // PadRight fills to 12 characters with '0' and never shortens, so "1234567890"
                 // becomes "123456789000", while a longer number is passed unchanged.
                 BarCodeEAN13.wctrl_BarCode.Paint_EAN13(txtQuarNONew.Text.PadRight(12, '0'), g, rec1);
-                g.DrawString(txtQuarNONew.Text + "", drawFontBig, brush, new PointF(610, (float)(Y1 + 7)));
-                g.DrawString(txtBuyerNew.Text, drawFont, brush, new PointF(205, (float)(50 + Y1)));
-                g.DrawString(dropProductType2.Text, drawFont, brush, new PointF(530, (float)(50 + Y1)));
+                g.DrawString(txtQuarNONew.Text, drawFontBig, brush, new PointF(610, Y1 + 7));
+                g.DrawString(txtBuyerNew.Text, drawFont, brush, new PointF(205, 50 + Y1));
+                g.DrawString(dropProductType2.Text, drawFont, brush, new PointF(530, 50 + Y1));
 
-                g.DrawString(tool.GetChineseString2((int)amount) + dropUnitNew.SelectedItem.ToString(), drawFont, brush, new PointF(205, (float)(92 + Y1)));
+                g.DrawString(tool.GetChineseString2((int)amount) + dropUnitNew.SelectedItem.ToString(), drawFont, brush, new PointF(205, 92 + Y1));
 
                 // The city is omitted when its list has only one entry. Keep this rule in step
                 // with how Chandi is saved.
-                g.DrawString(dropProvince.Text + (dropCity.Items.Count == 1 ? "" : dropCity.Text) + dropDistrict.Text + txtChandiMore.Text.Trim(), drawFont, brush, new PointF(530, (float)(92 + Y1)));
-                g.DrawString(txtAddressAndDepartNew.Text.Trim(), fSmalltitle, brush, new PointF(205, (float)(134 + Y1)));
-                g.DrawString(txtTargetNew.Text, drawFont, brush, new PointF(205, (float)(176 + Y1)));
-                g.DrawString(dropGuantongzhangNew.Text, drawFont, brush, new PointF(205, (float)(214 + Y1)));
-                g.DrawString(txtRemarkNew.Text, drawFont, brush, new PointF(205, (float)(252 + Y1)));
+                g.DrawString(dropProvince.Text + (dropCity.Items.Count == 1 ? "" : dropCity.Text) + dropDistrict.Text + txtChandiMore.Text.Trim(), drawFont, brush, new PointF(530, 92 + Y1));
+                g.DrawString(txtAddressAndDepartNew.Text.Trim(), fSmalltitle, brush, new PointF(205, 134 + Y1));
+                g.DrawString(txtTargetNew.Text, drawFont, brush, new PointF(205, 176 + Y1));
+                g.DrawString(dropGuantongzhangNew.Text, drawFont, brush, new PointF(205, 214 + Y1));
+                g.DrawString(txtRemarkNew.Text, drawFont, brush, new PointF(205, 252 + Y1));
 
 
 
                 //签发日期
-                string str1 = string.Empty;
-                string strYear1 = DateTime.Now.Year.ToString();
-                for (int i = 0; i < strYear1.Length; i++)
-                {
-                    char n = strYear1[i];
-                    str1 += tool.NumberReplaceChinese((n).ToString());
-                }
                 int day = DateTime.Now.Day;
-                string str2 = string.Empty;
+                string dayText = string.Empty;
                 // The day is formatted the same way here and ends in "日": 30 gives "三十", 31 gives
                 // "三十" plus 1, and 20 gives "二十".
                 if (day >= 30)
                 {
-                    str2 += "三十";
+                    dayText += "三十";
                 }
                 else if (day >= 20)
                 {
-                    str2 += "二十";
+                    dayText += "二十";
                 }
                 else if (day >= 10)
                 {
-                    str2 += "十";
+                    dayText += "十";
                 }
-                int day2 = day % 10;
-                if (day2 > 0)
+                int units = day % 10;
+                if (units > 0)
                 {
-                    str2 += tool.NumberReplaceChinese(day2.ToString());
+                    dayText += tool.NumberReplaceChinese(units.ToString());
                 }
-                str2 += "日";
+                dayText += "日";
                 // The first copy carries the operator's name, and the second carries
                 // Range.GovDoctor at slightly lower offsets (308/349 against 303/345).
                 if (j == 0)
                 {
-                    g.DrawString(Range.UserName, drawFont, brush, new PointF(550, (float)(303 + Y1)));
+                    g.DrawString(Range.UserName, drawFont, brush, new PointF(550, 303 + Y1));
                     // The month part comes from the "MMM" pattern, so its text follows the current
                     // thread culture. "年" is copied as a literal.
-                    g.DrawString(strYear + DateTime.Now.ToString("年MMM") + str2 + " " + DateTime.Now.ToString("HH:mm"), drawFont, brush, new PointF(505, (float)(345 + Y1)));
+                    g.DrawString(strYear + DateTime.Now.ToString("年MMM") + dayText + " " + DateTime.Now.ToString("HH:mm"), drawFont, brush, new PointF(505, 345 + Y1));
                 }
                 else
                 {
-                    g.DrawString(Range.GovDoctor, drawFont, brush, new PointF(550, (float)(308 + Y1)));
-                    g.DrawString(strYear + DateTime.Now.ToString("年MMM") + str2 + " " + DateTime.Now.ToString("HH:mm"), drawFont, brush, new PointF(505, (float)(349 + Y1)));
+                    g.DrawString(Range.GovDoctor, drawFont, brush, new PointF(550, 308 + Y1));
+                    g.DrawString(strYear + DateTime.Now.ToString("年MMM") + dayText + " " + DateTime.Now.ToString("HH:mm"), drawFont, brush, new PointF(505, 349 + Y1));
                 }
             }
 
             #endregion
-            brush.Dispose(); fSmalltitle.Dispose(); drawFontSmall.Dispose(); drawFont.Dispose(); drawFontBig.Dispose();
+            brush.Dispose(); fSmalltitle.Dispose(); drawFont.Dispose(); drawFontBig.Dispose();
         }
         //打印开始
         private void printDocument_BeginPrint(object sender, PrintEventArgs e)
@@ -294,32 +284,32 @@ namespace KillRangeClient
 
                 return;
             }
-            int oldnum = 0;
+            int totalOld = 0;
             try
             {
-                oldnum = int.Parse(txtWeight.Text.Trim());
+                totalOld = int.Parse(txtWeight.Text.Trim());
             }
             catch
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("请输入旧证数量！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (oldnum <= 0)
+            if (totalOld <= 0)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("旧证数量不能小于等于0！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            int newnum = 0;
+            int totalNew = 0;
             try
             {
-                newnum = int.Parse(txtWeightNew.Text.Trim());
+                totalNew = int.Parse(txtWeightNew.Text.Trim());
             }
             catch
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("请输入新证数量！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (newnum <= 0)
+            if (totalNew <= 0)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("新证数量不能小于等于0！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -327,7 +317,7 @@ namespace KillRangeClient
 
             // This only compares against the old certificate's own total. The check across all new
             // certificates runs below, before printing.
-            if (newnum > oldnum)
+            if (totalNew > totalOld)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show("新证数量不能大于旧证数量！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -344,14 +334,14 @@ namespace KillRangeClient
             // runs before the certificate is printed. All new certificates already saved against
             // it, plus this one, must fit in its total. For example, old 100, already issued 60,
             // new 50 gives 110 and is refused. Without a local record, only the single-form check
-            // against oldnum applies.
+            // against totalOld applies.
             if (oldPaper != null)
             {
-                var newps = localData.GetPtNewPapers(oldPaper.QuarNO);
-                var totalweight = newps.Sum(s => s.TotalWeight);
-                if (totalweight + newnum > oldPaper.TotalWeight)
+                var newPapers = localData.GetPtNewPapers(oldPaper.QuarNO);
+                var exchangedAmount = newPapers.Sum(s => s.TotalWeight);
+                if (exchangedAmount + totalNew > oldPaper.TotalWeight)
                 {
-                    DevComponents.DotNetBar.MessageBoxEx.Show("所有新证数量（" + (totalweight + newnum).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DevComponents.DotNetBar.MessageBoxEx.Show("所有新证数量（" + (exchangedAmount + totalNew).ToString() + "）不能大于旧证数量！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -409,7 +399,7 @@ namespace KillRangeClient
                     ep.Remark = txtRemark.Text.Trim();
                     ep.Guantongzhang = dropGuantongzhang.Text;
                     ep.DepartPhone = Range.DepartPhone;
-                    ep.TotalWeight = oldnum;
+                    ep.TotalWeight = totalOld;
                     ep.ProductType = dropProductType2.Text;
                     ep.CreatedAt = DateTime.Now;
                     ep.ModifiedAt = DateTime.Now;
@@ -449,7 +439,7 @@ namespace KillRangeClient
                     en.Remark = txtRemarkNew.Text.Trim();
                     en.Guantongzhang = dropGuantongzhangNew.Text.Trim();
                     en.DepartPhone = Range.DepartPhone;
-                    en.TotalWeight = newnum;
+                    en.TotalWeight = totalNew;
                     en.ProductType = dropProductType2.Text;
                     en.Type = ep.Type;
                     en.CreatedAt = DateTime.Now;
@@ -459,12 +449,12 @@ namespace KillRangeClient
                     localData.SaveExchangeNewInfo(en);
 
                     // The paper number is marked used only after both records are saved. The
-                    // change is made on pigclient and only persisted by SaveChanges.
-                    var paperservice = new PigClient.Service.PaperStockService(Range.UserId);
-                    using (var pigclient = new PigClient.Service.PigClientEntities())
+                    // change is made on db and only persisted by SaveChanges.
+                    var paperService = new PigClient.Service.PaperStockService(Range.UserId);
+                    using (var db = new PigClient.Service.PigClientEntities())
                     {
-                        paperservice.UseOne(en.QuarNO, pigclient);
-                        pigclient.SaveChanges();
+                        paperService.UseOne(en.QuarNO, db);
+                        db.SaveChanges();
                     }
 
                     DevComponents.DotNetBar.MessageBoxEx.Show("换证信息保存成功，请在联网状态下上传!");
@@ -477,30 +467,24 @@ namespace KillRangeClient
         //出证重量失去焦点事件
         private void superGridControl1_CellValueChanged(object sender, DevComponents.DotNetBar.SuperGrid.GridCellValueChangedEventArgs e)
         {
-            KillRangeService.ViewKillrangeApply ka = (KillRangeService.ViewKillrangeApply)((DevComponents.DotNetBar.SuperGrid.GridRow)e.GridCell.GridRow).Tag;
+            KillRangeService.ViewKillrangeApply apply = (KillRangeService.ViewKillrangeApply)e.GridCell.GridRow.Tag;
             try
             {
                 if (e.GridCell.ColumnIndex == 3)
                 {
-                    decimal m = Convert.ToDecimal(e.NewValue.ToString());
+                    decimal count = Convert.ToDecimal(e.NewValue.ToString());
                     // The entered count cannot exceed the row's approved amount. A rejected value
                     // clears the cell.
-                    if (m > ka.Amount)
+                    if (count > apply.Amount)
                     {
                         MessageBoxEx.Show("出证数不能大于准宰数!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         e.GridCell.Value = "";
                         return;
                     }
-                        decimal n = new decimal(0);
                         // Column 5 receives column 3 times 100, so 2.5 becomes "250". Non-numeric
                         // input lands in the catch below.
-                        e.GridCell.GridRow.Cells[5].Value = (m * 100).ToString();
+                        e.GridCell.GridRow.Cells[5].Value = (count * 100).ToString();
 
-                }
-                else
-                {
-                    int num = 0;
-                    decimal dec = new decimal(0);
                 }
             }
             catch
@@ -547,15 +531,15 @@ namespace KillRangeClient
 
         private void txtQuarNO_TextChanged(object sender, EventArgs e)
         {
-            var no = txtQuarNO.Text.Trim();
+            var quarNO = txtQuarNO.Text.Trim();
             // Lookup runs only once exactly 10 characters are present. If a local record exists,
             // its fields are copied and the quantity is locked to the stored total. Otherwise the
             // quantity stays editable.
-            if (no.Length == 10)
+            if (quarNO.Length == 10)
             {
-                txtRemarkNew.Text = "根据原证NO."+no+"的检疫结果，予以换证";
+                txtRemarkNew.Text = "根据原证NO."+quarNO+"的检疫结果，予以换证";
                 var local = new LocalData();
-                var oldPaper = local.GetPtOldPaper(no);
+                var oldPaper = local.GetPtOldPaper(quarNO);
                 if (oldPaper == null)
                 {
                     txtWeight.Enabled = true;
