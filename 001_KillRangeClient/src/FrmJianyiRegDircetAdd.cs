@@ -108,7 +108,7 @@ namespace KillRangeClient
                 PaperTypeInt = _reg.PaperType;
                 txtExcamineCode.Text = _reg.ExcamineCode;
                 dateTimeInput1.Value = _reg.RegTime;
-                dropUsefor.Text = ((CDJY_Usefor)(int)_reg.UseFor).ToString();
+                dropUsefor.Text = ((CDJY_Usefor)_reg.UseFor).ToString();
                 txtTotalWeight.Value = _reg.TotalWeight;
                 txtUnitprice.Value = _reg.UnitPrice;
                 txtEarmark.Text = _reg.Earmark;
@@ -116,7 +116,7 @@ namespace KillRangeClient
                 txtPhoneH.Text = _reg.PhoneH;
                 txtChengyunren.Text = _reg.Chengyuren;
                 txtPhoneC.Text = _reg.PhoneC;
-                dropTransport.Text = ((CDJY_TransportType)(int)_reg.TranportType.Value).ToString();
+                dropTransport.Text = ((CDJY_TransportType)_reg.TranportType.Value).ToString();
                 txtCarNO.Text = _reg.CarNO;
                 txtArriveDays.Value = (int)_reg.ArriveDays.Value;
                 // Xiaodu is saved as "when;agent". Any other shape keeps the defaults set just
