@@ -8,3 +8,8 @@ namespace KillRangeClient
         待录入
     }
 }
+
+// PrintDraw.cs imports this namespace; none of its types are left.
+namespace KillRangeClient.ClassData
+{
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using System.Drawing;
+using KillRangeClient.ClassData;
 using BarCodeEAN13;
 using System.Windows.Forms;
 using PigClient.Service;
