@@ -13,7 +13,7 @@ namespace KillRangeClient
         /// <summary>
         /// 一级还是二级
         /// </summary>
-        string _amount = "一";
+        string _copy = "一";
         Tool tool = new Tool();
         /// <summary>
         /// 需要打印的证据实体类
@@ -199,21 +199,21 @@ namespace KillRangeClient
                 g.DrawString(string.Join(";", _printReg.ExchangeNewExamineJionPlanar.Select(o => o.Planar)), font, brush, new PointF(195, 563 + y));
 
                 // Prints "一" or "二" to tell the two copies apart.
-                g.DrawString(_amount, font, brush, new PointF(768, 371 + y));
+                g.DrawString(_copy, font, brush, new PointF(768, 371 + y));
 
                 g.DrawString(_printReg.JianDuSuoDianHua, font2x, brush, new PointF(260, 888 + y));
 
                 // The copy marker lives in a field, so the same instance must draw both pages. The
                 // first page asks for another and switches to "二". The second resets to "一" so the
                 // next print job starts again at copy one.
-                if (_amount == "一")
+                if (_copy == "一")
                 {
                     e.HasMorePages = true;
-                    _amount = "二";
+                    _copy = "二";
                 }
                 else
                 {
-                    _amount = "一";
+                    _copy = "一";
                 }
                 p.Dispose(); font2x.Dispose();
             }

@@ -17,7 +17,7 @@ namespace KillRangeClient
         /// Page label for the approval form. It keeps its value between PrintPage calls, so the
         /// first page prints 一 and the second prints 二.
         /// </summary>
-        private string _amount="一";
+        private string _copy="一";
         private Tool tool = new Tool();
 
         /// <summary>
@@ -243,20 +243,20 @@ namespace KillRangeClient
                 g.DrawString(year + _printReg.RegTime.ToString("年MMM") + prefix, font, b, new PointF(545, 456 + yheight));
                 g.DrawString(_printReg.Earmark, font, b, new PointF(195, 563 + yheight));
                 // Drawn before the toggle below, so the first page carries 一.
-                g.DrawString(_amount, font, b, new PointF(768, 371 + yheight));
+                g.DrawString(_copy, font, b, new PointF(768, 371 + yheight));
 
                 g.DrawString(_printReg.DepartPhone, font2, b, new PointF(260, 888 + yheight));
 
                 // Setting HasMorePages makes the print document call PrintPage again for page two.
                 // That second call resets the label, so the next job starts at 一.
-                if (_amount == "一")
+                if (_copy == "一")
                 {
                     e.HasMorePages = true;
-                    _amount = "二";
+                    _copy = "二";
                 }
                 else
                 {
-                    _amount = "一";
+                    _copy = "一";
                 }
                 p.Dispose(); font2.Dispose();
             }
